@@ -1,0 +1,10 @@
+namespace ObmeNia
+{
+    [SmartAssembly.Attributes.DoNotObfuscateType()]
+    [SmartAssembly.Attributes.DoNotObfuscate()]
+    public interface IWidgetConfiguration
+    {
+        LANRERIAWidgetConfiguration GetWidgetConfiguration();
+        void SetConfigureWidget(LANRERIAWidgetConfiguration widgetConfiguration);
+    }
+}

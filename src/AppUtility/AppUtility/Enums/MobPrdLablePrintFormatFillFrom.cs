@@ -1,0 +1,4 @@
+namespace ObmeNia
+{
+	public enum MobPrdLablePrintFormatFillFrom { SearchValue, ExecutionOrder, FinishProduct }
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using SmartAssembly.Attributes;
+
+namespace ObmeNia
+{
+    [DoNotObfuscateType]
+    [DoNotObfuscateControlFlow]
+    [DoNotObfuscate]
+    [XmlRoot("FCADataReportParameters", Namespace = "", IsNullable = false)]
+    public class FCADataReportParameters
+    {
+        Dictionary<FCADataReportParameterNameEnum, FCADataReportParameterInfo> m_dicParamNameInfo;
+
+        [XmlArray("ParameterInfos")]
+        [XmlArrayItem("FCADataReportParameterInfo", typeof(FCADataReportParameterInfo))]
+        public BindingList<FCADataReportParameterInfo> lstDataReportParameters = new BindingList<FCADataReportParameterInfo>();
+
+        /// <summary>
+        /// Function to return the reference of the FCADataReportParameterInfo based on parameter name.
+        /// </summary>
+        /// <param name="paramName"></param>
+        /// <returns></returns>
+        public FCADataReportParameterInfo GetParamInfo(FCADataReportParameterNameEnum paramName)
+        {
+            if (lstDataReportParameters == null)
+            {
+                return null;
+            }
+            if (m_dicParamNameInfo == null)
+            {
+                m_dicParamNameInfo = new Dictionary<FCADataReportParameterNameEnum, FCADataReportParameterInfo>();
+                foreach (FCADataReportParameterInfo tempShortInfo in lstDataReportParameters)
+                {
+                    if (!m_dicParamNameInfo.ContainsKey(tempShortInfo.Name))
+                    {
+                        m_dicParamNameInfo.Add(tempShortInfo.Name, tempShortInfo);
+                    }
+                }
+            }
+            if (m_dicParamNameInfo.ContainsKey(paramName))
+            {
+                return m_dicParamNameInfo[paramName];
+            }
+            return null;
+        }
+
+        public void SetParamValue(FCADataReportParameterNameEnum paramName, string value)
+        {
+            if (lstDataReportParameters == null)
+            {
+                return;
+            }
+            if (m_dicParamNameInfo == null)
+            {
+                m_dicParamNameInfo = new Dictionary<FCADataReportParameterNameEnum, FCADataReportParameterInfo>();
+                foreach (FCADataReportParameterInfo tempShortInfo in lstDataReportParameters)
+                {
+                    if (!m_dicParamNameInfo.ContainsKey(tempShortInfo.Name))
+                    {
+                        m_dicParamNameInfo.Add(tempShortInfo.Name, tempShortInfo);
+                    }
+                }
+            }
+            if (!m_dicParamNameInfo.ContainsKey(paramName))
+            {
+                m_dicParamNameInfo.Add(paramName, new FCADataReportParameterInfo(paramName,
+                                                                                  value,
+                                                                                  false,
+                                                                                  FCADataReportListStateEnum.NotApplicable,
+                                                                                  FCADataReportParamControlTypeEnum.NonControlParam,
+                                                                                  FCADataReportParamControlSubTypeEnum.String
+                                                                                  ));
+            }
+            if (m_dicParamNameInfo.ContainsKey(paramName))
+            {
+                m_dicParamNameInfo[paramName].Value = value;
+            }
+        }
+
+        public string GetParamValue(FCADataReportParameterNameEnum paramName)
+        {
+            FCADataReportParameterInfo info = GetParamInfo(paramName);
+            if (info == null)
+            {
+                return string.Empty;
+            }
+            return info.Value;
+        }
+
+        public bool GetParamVisibility(FCADataReportParameterNameEnum paramName)
+        {
+            FCADataReportParameterInfo info = GetParamInfo(paramName);
+            if (info == null)
+            {
+                return false;
+            }
+            return info.Visible;
+        }
+
+        public void AddNewReportParameter(FCADataReportParameterInfo parameterInfo)
+        {
+            if (parameterInfo == null || lstDataReportParameters == null)
+            {
+                return;
+            }
+            if (lstDataReportParameters.Contains(parameterInfo))
+            {
+                return;
+            }
+            lstDataReportParameters.Add(parameterInfo);
+        }
+    }
+}

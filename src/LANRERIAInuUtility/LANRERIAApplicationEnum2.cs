@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+namespace ObmeNia
+{
+    class LANRERIAApplicationEnum2
+    {
+    }
+}

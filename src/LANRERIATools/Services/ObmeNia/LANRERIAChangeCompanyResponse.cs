@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+
+namespace ObmeNia
+{
+    [DataContract]
+    public class LANRERIAChangeCompanyResponse
+    {
+        [DataMember]
+        public IDName DefaultDivision;
+
+        public LANRERIAChangeCompanyResponse()
+        {
+            DefaultDivision = new IDName();
+        }
+    }
+}

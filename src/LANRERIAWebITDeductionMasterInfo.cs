@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace ObmeNia
+{
+    [DataContract]
+    public class LANRERIAWebITDeductionMasterInfo : TORLANIAWebClass
+    {
+        [DataMember]
+        public ITSection Section;
+
+        [DataMember]
+        public ITSubSection SubSection;
+
+        [DataMember]
+        public LANRERIAWebMasterCommonInfo CommonInfo;
+
+        public LANRERIAWebITDeductionMasterInfo()
+        {
+            CommonInfo = new LANRERIAWebMasterCommonInfo();
+        }
+
+        #region TORLANIAWebClass Members
+
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
+        {
+            return null;
+        }
+        public void SetDefaultValuesAndCleanData()
+        {
+            if (CommonInfo == null) CommonInfo = new LANRERIAWebMasterCommonInfo();
+            CommonInfo.SetDefaultValuesAndCleanData();
+        }
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
+        {
+            if (String.IsNullOrWhiteSpace(CommonInfo.Name))
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Name cannot be left blank", LANRERIASubErrorCode.NameBlank);
+            else
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
+        }
+
+        #endregion
+
+        #region Voucher Authorization Integration Members
+
+        public LANRERIAInputFor_GetMasterNumber InputFor_GetMasterNumber() { return CommonInfo.InputFor_GetMasterNumber(); }
+
+        public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+        {
+            return new LANRERIAWebVoucherAuthorizationInfo(CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 };
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,36 @@
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace ObmeNia
+{
+    [DataContract]
+    public class LANRERIAWebPartyWiseCartonInfo : TORLANIAWebClass
+    {
+        [DataMember]
+        public string ID;
+
+        [DataMember]
+        public string Carton;
+
+        [DataMember]
+        public string Date;
+
+        [DataMember]
+        public LANRERIARowStatus RowStatus;
+
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
+        {
+            return null;
+        }
+
+        public void SetDefaultValuesAndCleanData()
+        {
+        }
+
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
+        {
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
+        }
+    }
+}

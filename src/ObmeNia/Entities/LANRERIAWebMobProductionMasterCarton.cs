@@ -1,0 +1,131 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+namespace ObmeNia
+{
+    [DataContract]
+    public class LANRERIAWebMobProductionMasterCartonInfo : TORLANIAWebClass
+	{
+        [DataMember]
+        public LANRERIAWebTransactionCommonInfo CommonInfo;
+		[DataMember]
+		public	IDName ProdOrder;
+		[DataMember]
+		public	IDName ProdOrderDet;
+		[DataMember]
+		public	IDName ProdLineID;
+		[DataMember]
+		public	IDName ExecOrder;
+		[DataMember]
+		public	LANRERIAMobileProdCartonNo CartonNo;
+		[DataMember]
+        public	string FinishSerialNo;
+            
+        [DataMember]
+		public	string m_FirstItemID;
+		[DataMember]
+		public	string CartonFormatID;
+
+        [DataMember]
+        public CartonShipmentType ShipmentType;
+        
+        [DataMember]
+		public	int PackVsStock;
+		[DataMember]
+		public	List<LANRERIAWebMobProductionMasterCartonDetail> Detail;
+	
+	public LANRERIAWebMobProductionMasterCartonInfo() 
+	{
+		ProdOrder = new IDName();
+		ProdOrderDet = new IDName();
+		ProdLineID = new IDName();
+		ExecOrder = new IDName();
+		CartonNo = new LANRERIAMobileProdCartonNo();
+        CommonInfo = new LANRERIAWebTransactionCommonInfo();
+		Detail = new List<LANRERIAWebMobProductionMasterCartonDetail>();
+	}
+		
+	
+    public void SetDefaultValuesAndCleanData()
+    {
+        if (ProdOrder == null)
+				ProdOrder = new IDName();
+        if (ProdOrderDet == null)
+				ProdOrderDet = new IDName();
+        if (ProdLineID == null)
+				ProdLineID = new IDName();
+        if (ExecOrder == null)
+				ExecOrder = new IDName();
+        if (CommonInfo == null)
+            CommonInfo = new LANRERIAWebTransactionCommonInfo();
+            
+        CommonInfo.SetDefaultValuesAndCleanData();
+        
+    }		
+
+
+
+    public Dictionary<LANRERIAControlNames, string> GetControlValues()
+    {
+        Dictionary<LANRERIAControlNames, string> retVal = new Dictionary<LANRERIAControlNames, string>();
+
+        LANRERIAConvert.AppendControlDictionary(retVal, CommonInfo.GetControlValues());
+
+        return retVal;
+    }
+		public string GetDefaultNarration(LANRERIAWebNumberingConfig VoucherConfig, string DefaultNarrationConfig)
+        {
+            Dictionary<LANRERIANarrationOption, string> narrationValues = new Dictionary<LANRERIANarrationOption, string>();
+            narrationValues.Add(LANRERIANarrationOption.txtCashBankLedger, "");
+            return this.CommonInfo.AddDefaultNarrationComponent(VoucherConfig, DefaultNarrationConfig, narrationValues);
+        }
+
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
+        {
+            LANRERIAServiceRetObject sro = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
+
+            sro = this.CommonInfo.IsValid(master_type);
+            if (sro.ReturnCode != LANRERIAServiceError.Success)
+            {
+                return sro ;
+            }
+
+            if (string.IsNullOrWhiteSpace(this.CartonNo.CombinedVno))
+            {
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Carton no can not be left blank.");
+            }
+            if (this.Detail == null || this.Detail.Count == 0)
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "InsertAtLeastOneRow");
+
+
+            if (LANRERIAConvert.ToInt32(this.ShipmentType) == CartonShipmentType.Full.GetHashCode())
+            {
+                if (Detail.Count != this.PackVsStock)
+                {
+                    return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "No of items can not be greater than or less than " + PackVsStock);
+                }
+            }
+            else if (this.Detail.Count > this.PackVsStock)
+            {
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "No. of items can not be greater than " + PackVsStock);
+            }
+
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
+        }
+
+        public LANRERIAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
+        {
+            return new LANRERIAInputFor_GetVoucherNumber(this.CommonInfo);
+        }
+
+        public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+        {
+            return new LANRERIAWebVoucherAuthorizationInfo(this.CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 };
+        }
+        
+public LANRERIAInputFor_GetVoucherException InputFor_GetVoucherException()
+        {
+            return new LANRERIAInputFor_GetVoucherException(this.CommonInfo);
+        }
+    
+}
+}

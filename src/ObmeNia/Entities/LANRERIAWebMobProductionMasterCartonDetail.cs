@@ -1,0 +1,20 @@
+using System.Runtime.Serialization;
+namespace ObmeNia
+{
+    [DataContract]
+    public class LANRERIAWebMobProductionMasterCartonDetail
+	{
+		[DataMember]
+		public	string ID;
+		[DataMember]
+        public string FinishSerialNo;
+        [DataMember]
+		public	int LotNo;
+        [DataMember]
+        public	string IMEI1;
+        [DataMember]
+        public	string IMEI2;
+        [DataMember]
+        public	string SerialNo;
+    }
+}

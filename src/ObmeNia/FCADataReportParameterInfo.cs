@@ -1,0 +1,75 @@
+using System;
+using System.Xml.Serialization;
+using SmartAssembly.Attributes;
+
+namespace ObmeNia
+{
+    [DoNotObfuscateType]
+    [DoNotObfuscateControlFlow]
+    [DoNotObfuscate]
+    [Serializable()]
+    public class FCADataReportParameterInfo
+    {
+        public FCADataReportParameterInfo()
+        {
+        }
+
+        public FCADataReportParameterInfo(FCADataReportParameterNameEnum parameterName,
+                                           string parameterValue,
+                                           bool isVisible,
+                                           FCADataReportListStateEnum listState,
+                                           FCADataReportParamControlTypeEnum controlType,
+                                           FCADataReportParamControlSubTypeEnum controlSubType = FCADataReportParamControlSubTypeEnum.String,
+                                           int listItemCount = 0,
+                                           int selectedItemCount = 0,
+                                           string strDisplayText = "",
+                                           string strValueDescription = "",
+                                           string masterTableName = "")
+        {
+            this.Name = parameterName;
+            this.Value = parameterValue;
+            this.Visible = isVisible;
+            this.ListState = listState;
+            this.ControlType = controlType;
+            this.ControlSubType = controlSubType;
+            this.ListItemCount = listItemCount;
+            this.SelectedItemCount = selectedItemCount;
+            this.DisplayText = strDisplayText;
+            this.ValueDescription = strValueDescription;
+            this.MasterListTableName = masterTableName;
+        }
+
+        [XmlAttribute]
+        public FCADataReportParameterNameEnum Name { get; set; }
+
+        [XmlAttribute]
+        public string DisplayText { get; set; }
+
+        [XmlAttribute]
+        public string Value { get; set; }
+
+        [XmlAttribute]
+        public string ValueDescription { get; set; }
+
+        [XmlAttribute]
+        public bool Visible { get; set; }
+
+        [XmlAttribute]
+        public FCADataReportListStateEnum ListState { get; set; }
+
+        [XmlAttribute]
+        public FCADataReportParamControlTypeEnum ControlType { get; set; }
+
+        [XmlAttribute]
+        public FCADataReportParamControlSubTypeEnum ControlSubType { get; set; }
+
+        [XmlAttribute]
+        public int ListItemCount { get; set; }
+
+        [XmlAttribute]
+        public int SelectedItemCount { get; set; }
+
+        [XmlAttribute]
+        public string MasterListTableName { get; set; }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace ObmeNia
+{
+    [DataContract]
+    public class LANRERIAWebItemMainGroupInfo : TORLANIAWebClass
+    {
+#pragma warning disable
+        [DataMember]
+        public LANRERIARowStatus RowStatus;
+        [DataMember]
+        public IDName Parent;
+        [DataMember]
+        public LANRERIAWebMasterCommonInfo CommonInfo;
+#pragma warning restore
+        public LANRERIAWebItemMainGroupInfo()
+        {
+            CommonInfo = new LANRERIAWebMasterCommonInfo();
+            Parent = new IDName();
+        }
+
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
+        {
+            return (null);
+        }
+
+        public void SetDefaultValuesAndCleanData()
+        {
+            if (CommonInfo == null) { CommonInfo = new LANRERIAWebMasterCommonInfo(); }
+            CommonInfo.SetDefaultValuesAndCleanData();
+            if (Parent == null) { Parent = new IDName(); }
+        }
+
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
+        {
+          
+             if (String.IsNullOrWhiteSpace(CommonInfo.Name))
+            {
+                return (new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Name cannot be left blank",LANRERIASubErrorCode.NameBlank));
+            }
+            return (new LANRERIAServiceRetObject(LANRERIAServiceError.Success, ""));
+        }
+
+
+
+        public LANRERIAInputFor_GetMasterNumber InputFor_GetMasterNumber()
+        {
+            return (CommonInfo.InputFor_GetMasterNumber());
+        }
+
+        public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+        {
+            return (new LANRERIAWebVoucherAuthorizationInfo(CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 });
+        }
+    }
+}
