@@ -12,7 +12,7 @@ namespace ObmeNia
     [XmlRoot("FCADataReportParameters", Namespace = "", IsNullable = false)]
     public class FCADataReportParameters
     {
-        Dictionary<FCADataReportParameterNameEnum, FCADataReportParameterInfo> m_dicParamNameInfo;
+        Dictionary<LANRERIADataReportParameterNameEnum, FCADataReportParameterInfo> m_dicParamNameInfo;
 
         [XmlArray("ParameterInfos")]
         [XmlArrayItem("FCADataReportParameterInfo", typeof(FCADataReportParameterInfo))]
@@ -23,7 +23,7 @@ namespace ObmeNia
         /// </summary>
         /// <param name="paramName"></param>
         /// <returns></returns>
-        public FCADataReportParameterInfo GetParamInfo(FCADataReportParameterNameEnum paramName)
+        public FCADataReportParameterInfo GetParamInfo(LANRERIADataReportParameterNameEnum paramName)
         {
             if (lstDataReportParameters == null)
             {
@@ -31,7 +31,7 @@ namespace ObmeNia
             }
             if (m_dicParamNameInfo == null)
             {
-                m_dicParamNameInfo = new Dictionary<FCADataReportParameterNameEnum, FCADataReportParameterInfo>();
+                m_dicParamNameInfo = new Dictionary<LANRERIADataReportParameterNameEnum, FCADataReportParameterInfo>();
                 foreach (FCADataReportParameterInfo tempShortInfo in lstDataReportParameters)
                 {
                     if (!m_dicParamNameInfo.ContainsKey(tempShortInfo.Name))
@@ -47,7 +47,7 @@ namespace ObmeNia
             return null;
         }
 
-        public void SetParamValue(FCADataReportParameterNameEnum paramName, string value)
+        public void SetParamValue(LANRERIADataReportParameterNameEnum paramName, string value)
         {
             if (lstDataReportParameters == null)
             {
@@ -55,7 +55,7 @@ namespace ObmeNia
             }
             if (m_dicParamNameInfo == null)
             {
-                m_dicParamNameInfo = new Dictionary<FCADataReportParameterNameEnum, FCADataReportParameterInfo>();
+                m_dicParamNameInfo = new Dictionary<LANRERIADataReportParameterNameEnum, FCADataReportParameterInfo>();
                 foreach (FCADataReportParameterInfo tempShortInfo in lstDataReportParameters)
                 {
                     if (!m_dicParamNameInfo.ContainsKey(tempShortInfo.Name))
@@ -69,9 +69,9 @@ namespace ObmeNia
                 m_dicParamNameInfo.Add(paramName, new FCADataReportParameterInfo(paramName,
                                                                                   value,
                                                                                   false,
-                                                                                  FCADataReportListStateEnum.NotApplicable,
-                                                                                  FCADataReportParamControlTypeEnum.NonControlParam,
-                                                                                  FCADataReportParamControlSubTypeEnum.String
+                                                                                  LANRERIADataReportListStateEnum.NotApplicable,
+                                                                                  LANRERIADataReportParamControlTypeEnum.NonControlParam,
+                                                                                  LANRERIADataReportParamControlSubTypeEnum.String
                                                                                   ));
             }
             if (m_dicParamNameInfo.ContainsKey(paramName))
@@ -80,7 +80,7 @@ namespace ObmeNia
             }
         }
 
-        public string GetParamValue(FCADataReportParameterNameEnum paramName)
+        public string GetParamValue(LANRERIADataReportParameterNameEnum paramName)
         {
             FCADataReportParameterInfo info = GetParamInfo(paramName);
             if (info == null)
@@ -90,7 +90,7 @@ namespace ObmeNia
             return info.Value;
         }
 
-        public bool GetParamVisibility(FCADataReportParameterNameEnum paramName)
+        public bool GetParamVisibility(LANRERIADataReportParameterNameEnum paramName)
         {
             FCADataReportParameterInfo info = GetParamInfo(paramName);
             if (info == null)

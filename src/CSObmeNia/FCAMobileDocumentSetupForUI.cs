@@ -6,18 +6,18 @@ namespace ObmeNia
     public class FCAMobileDocumentSetupForUI
     {
         [DataMember(IsRequired = false)]
-        public FCAYesNo UseDocumentClassification = FCAYesNo.FCANotApplicable;
+        public LANRERIAYesNo UseDocumentClassification = LANRERIAYesNo.LANRERIANotApplicable;
 
         [DataMember(IsRequired = false)]
-        public FCARatePrefrence RatePrefrences = FCARatePrefrence.FCANotApplicable;
+        public LANRERIARatePrefrence RatePrefrences = LANRERIARatePrefrence.LANRERIANotApplicable;
 
         [DataMember(IsRequired = false)]
-        public FCABranchWarehouseLevel WareHouseInputOption = FCABranchWarehouseLevel.FCANotApplicable;
+        public LANRERIABranchWarehouseLevel WareHouseInputOption = LANRERIABranchWarehouseLevel.LANRERIANotApplicable;
 
         [DataMember(IsRequired = false)]
-        public FCAItemSelection ItemSelectionHierarchy = FCAItemSelection.FCANotApplicable;
+        public LANRERIAItemSelection ItemSelectionHierarchy = LANRERIAItemSelection.LANRERIANotApplicable;
 
         [DataMember(IsRequired = false)]
-        public FCAYesNo UseItemLookup = FCAYesNo.FCANotApplicable;
+        public LANRERIAYesNo UseItemLookup = LANRERIAYesNo.LANRERIANotApplicable;
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.Data;
-using DevExpress.Utils;
 using System.Xml.XPath;
 using SmartAssembly.Attributes;
 namespace ObmeNia
@@ -1060,7 +1058,8 @@ namespace ObmeNia
     public enum LANRERIAPrice_DiscountCategoryBasedOn
     {
         Party = 0,
-        SubParty = 1
+        SubParty = 1,
+        Mst_Blank = 2
     }
 
 }

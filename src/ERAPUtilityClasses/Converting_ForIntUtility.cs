@@ -5,16 +5,13 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 
-using DevExpress.XtraEditors;
 
-using LANRERIASalesApp.VelvimexAPIClasses;
 
 using System.Web;
 
 using System.Runtime.Serialization.Json;
 using System.Runtime.Serialization;
 
-using LANRERIASalesApp.VelvimexAPIClasses.IntegrationClasses;
 
 namespace ObmeNia
 {

@@ -638,7 +638,8 @@ namespace ObmeNia
     {
         Manual = 0,
         Auto = 1,
-        AlphaNumericManual = 2
+        AlphaNumericManual = 2,
+        AlphaNumericAuto = 3
     }
 
     [DoNotObfuscate]

@@ -333,7 +333,8 @@ namespace ObmeNia
         BusinessPartner_DiscountCategoryBlank = 80,
         Multi_Detail_cannot_be_blank = 81,
         SubParty_Not_Applicable = 82,
-        DetailIsBlank = 83
+        DetailIsBlank = 83,
+        Invalid_MobileNo = 84
     }
     [DoNotObfuscate]
     [DoNotObfuscateType]
@@ -518,7 +519,8 @@ namespace ObmeNia
         ItemBranchState = 12,
         DocumentBranchState = 13,
         DocumentParty = 14,
-        DocumentSubParty = 15
+        DocumentSubParty = 15,
+        SHIPTO = 16
     }
     [DoNotObfuscate]
     [DoNotObfuscateType]

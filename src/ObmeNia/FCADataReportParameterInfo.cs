@@ -14,12 +14,12 @@ namespace ObmeNia
         {
         }
 
-        public FCADataReportParameterInfo(FCADataReportParameterNameEnum parameterName,
+        public FCADataReportParameterInfo(LANRERIADataReportParameterNameEnum parameterName,
                                            string parameterValue,
                                            bool isVisible,
-                                           FCADataReportListStateEnum listState,
-                                           FCADataReportParamControlTypeEnum controlType,
-                                           FCADataReportParamControlSubTypeEnum controlSubType = FCADataReportParamControlSubTypeEnum.String,
+                                           LANRERIADataReportListStateEnum listState,
+                                           LANRERIADataReportParamControlTypeEnum controlType,
+                                           LANRERIADataReportParamControlSubTypeEnum controlSubType = LANRERIADataReportParamControlSubTypeEnum.String,
                                            int listItemCount = 0,
                                            int selectedItemCount = 0,
                                            string strDisplayText = "",
@@ -40,7 +40,7 @@ namespace ObmeNia
         }
 
         [XmlAttribute]
-        public FCADataReportParameterNameEnum Name { get; set; }
+        public LANRERIADataReportParameterNameEnum Name { get; set; }
 
         [XmlAttribute]
         public string DisplayText { get; set; }
@@ -55,13 +55,13 @@ namespace ObmeNia
         public bool Visible { get; set; }
 
         [XmlAttribute]
-        public FCADataReportListStateEnum ListState { get; set; }
+        public LANRERIADataReportListStateEnum ListState { get; set; }
 
         [XmlAttribute]
-        public FCADataReportParamControlTypeEnum ControlType { get; set; }
+        public LANRERIADataReportParamControlTypeEnum ControlType { get; set; }
 
         [XmlAttribute]
-        public FCADataReportParamControlSubTypeEnum ControlSubType { get; set; }
+        public LANRERIADataReportParamControlSubTypeEnum ControlSubType { get; set; }
 
         [XmlAttribute]
         public int ListItemCount { get; set; }

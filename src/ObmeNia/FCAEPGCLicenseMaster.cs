@@ -59,7 +59,7 @@ namespace ObmeNia
             }
             if (LANRERIAConvert.ToDateTimeFromString(ValidUptoDate) < LANRERIAConvert.ToDateTimeFromString(LicDate))
             {
-                return (new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "ValidUptoDate should be greater than Lic Date", LANRERIASubErrorCode.Lic_Date_Cannot_Left_Blank));
+                return (new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "ValidUptoDate should be greater than Lic Date", LANRERIASubErrorCode.Valid_Upto_date_Should_Be_Greater_Than_Effective_date));
             }
             return (new LANRERIAServiceRetObject(LANRERIAServiceError.Success, ""));
         }

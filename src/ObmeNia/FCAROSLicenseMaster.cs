@@ -48,7 +48,7 @@ namespace ObmeNia
             }
             if (String.IsNullOrWhiteSpace(FileNo))
             {
-                return (new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "File No cannot be left blank", LANRERIASubErrorCode.Authorization_No_Cannot_Left_Blank));
+                return (new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "File No cannot be left blank", LANRERIASubErrorCode.File_Name_Cannot_Left_Blank));
             }
             return (new LANRERIAServiceRetObject(LANRERIAServiceError.Success, ""));
         }

@@ -1,4 +1,4 @@
-using FCANCompanyDivisionSetup;
+using static ObmeNia.FCANCompanyDivisionSetup;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

@@ -28,7 +28,7 @@ namespace ObmeNia
         {
             if (String.IsNullOrWhiteSpace(Description))
             {
-                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Description cannot be left blank", LANRERIASubErrorCode.NameBlank);
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Description cannot be left blank", LANRERIASubErrorCode.Description_Cannot_Left_Blank);
             }
             if (Detail == null || Detail.Count == 0)
             {

@@ -405,7 +405,7 @@ namespace ObmeNia
     [SmartAssembly.Attributes.DoNotObfuscateType]
     public enum LANRERIADocumentStatus
     {
-        Open, ForceClosed, Cancelled, PartiallyProcessed, Processed, Hold
+        Open, ForceClosed, Cancelled, PartiallyProcessed, Processed, Hold, NotApplicable
     }
 
     [SmartAssembly.Attributes.DoNotObfuscate]

@@ -4,7 +4,6 @@ namespace ObmeNia
     using System.Web.UI.WebControls;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using SBCommon;
 
     [DataContract]
     public class LANRERIAWebReportFilter
@@ -465,9 +464,9 @@ namespace ObmeNia
             #endregion
         }
 
-        public LANRERIADataReportParameterInfo GetParamInfo(LANRERIADataReportParameterNameEnum NameEnum)
+        public FCADataReportParameterInfo GetParamInfo(LANRERIADataReportParameterNameEnum NameEnum)
         {
-            LANRERIADataReportParameterInfo toReturn = new LANRERIADataReportParameterInfo();
+            FCADataReportParameterInfo toReturn = new FCADataReportParameterInfo();
             toReturn.Value = GetParamValue(NameEnum);
             if (!string.IsNullOrWhiteSpace(toReturn.Value))
             {

@@ -1,4 +1,3 @@
-using LANRERIAIntAct;
 using ObmeNia;
 using Newtonsoft.Json;
 using System;

@@ -689,7 +689,7 @@ namespace ObmeNia
                 return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Remark cannot be left blank", LANRERIASubErrorCode.Remarks_Cannot_Left_Blank);
             }
 
-            if (LANRERIAValidateData.IsValidGUID(User.id))
+            if (!LANRERIAValidateData.IsValidGUID(User.id))
             {
                 return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "User To cannot be left blank", LANRERIASubErrorCode.To_User_Cannot_Left_Blank);
             }

@@ -980,7 +980,7 @@ namespace ObmeNia
                 return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Name cannot be left blank", LANRERIASubErrorCode.NameBlank);
             }
 
-            if (Level1 == LANRERIATargetComponentLevel.None)
+            if (Level1 == LANRERIATargetComponentLevel.NotRequired)
             {
                 return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Level 1 cannot be blank");
             }

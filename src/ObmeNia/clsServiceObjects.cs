@@ -42,4 +42,9 @@ namespace ObmeNia
             Message = _Message;
         }
     }
+
+    [DataContract]
+    public class ABKeyValue
+    {
+    }
 }

@@ -10,7 +10,6 @@ using System.Resources;
 using System.Globalization;
 using System.Drawing;
 
-using NIS;
 using System.IO.Compression;
 using System.Net.NetworkInformation;
 using System.Web.Hosting;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization; //Datacontract
 using System.Xml;   //Xml
 using Newtonsoft.Json;
-using LANRERIAIntAuthenticate;
 
 
 namespace ObmeNia

@@ -6,602 +6,602 @@ using System.Data.Common;
 
 namespace ObmeNia
 {
-    public partial class FCAConvert : UriTypeConverter
+    public partial class LANRERIAConvert : UriTypeConverter
     {
 
-        public static FCAMenuMaster GetMenuFromGridType(FCAUIGrid GridType)
+        public static LANRERIAMenuMaster GetMenuFromGridType(FCAUIGrid GridType)
         {
             switch (GridType)
             {
                 case FCAUIGrid.DOACertificateImport:
-                    return FCAMenuMaster.Et_DOACertificateImport;
+                    return LANRERIAMenuMaster.Et_DOACertificateImport;
                 case FCAUIGrid.MarketPlacePayment:
-                    return FCAMenuMaster.Et_MarketPlacePayment;
+                    return LANRERIAMenuMaster.Et_MarketPlacePayment;
                 case FCAUIGrid.RawMaterialPlanning:
-                    return FCAMenuMaster.Et_RawMaterialPlanning;
+                    return LANRERIAMenuMaster.Et_RawMaterialPlanning;
                 case FCAUIGrid.WD_ClosePendingRod:
-                    return FCAMenuMaster.Et_WD_ClosePendingRod;
+                    return LANRERIAMenuMaster.Et_WD_ClosePendingRod;
                 case FCAUIGrid.GarUPCCodeGeneration:
-                    return FCAMenuMaster.Mst_GarUPCCodeGeneration;
+                    return LANRERIAMenuMaster.Mst_GarUPCCodeGeneration;
                 case FCAUIGrid.AssetRevaluation:
-                    return FCAMenuMaster.Et_AssetRevaluation;
+                    return LANRERIAMenuMaster.Et_AssetRevaluation;
                 case FCAUIGrid.RMPProductionOrderCoilAllocation:
-                    return FCAMenuMaster.Et_RMPProductionOrderCoilAllocation;
+                    return LANRERIAMenuMaster.Et_RMPProductionOrderCoilAllocation;
                 case FCAUIGrid.CartonRePacking:
-                    return FCAMenuMaster.Et_CartonRePacking;
+                    return LANRERIAMenuMaster.Et_CartonRePacking;
                 case FCAUIGrid.TimeAndActionActivityUpdate:
-                    return FCAMenuMaster.Et_TimeAndActionActivityUpdate;
+                    return LANRERIAMenuMaster.Et_TimeAndActionActivityUpdate;
                 case FCAUIGrid.ConsignmentSalesConfirmation:
-                    return FCAMenuMaster.Et_ConsignmentSalesConfirmation;
+                    return LANRERIAMenuMaster.Et_ConsignmentSalesConfirmation;
                 case FCAUIGrid.NotificationDocumentDetail:
-                    return FCAMenuMaster.Rpt_NotificationDocumentDetail;
+                    return LANRERIAMenuMaster.Rpt_NotificationDocumentDetail;
                 case FCAUIGrid.ProjectActivityWiseBudget:
-                    return FCAMenuMaster.Et_ProjectActivityWiseBudget;
+                    return LANRERIAMenuMaster.Et_ProjectActivityWiseBudget;
                 case FCAUIGrid.SupportHistory:
-                    return FCAMenuMaster.Con_SupportHistory;
+                    return LANRERIAMenuMaster.Con_SupportHistory;
                 case FCAUIGrid.UpdateJobberConsumption:
-                    return FCAMenuMaster.Et_UpdateJobberConsumption;
+                    return LANRERIAMenuMaster.Et_UpdateJobberConsumption;
                 case FCAUIGrid.SalesProposalConversion:
-                    return FCAMenuMaster.Et_SalesProposalConversion;
+                    return LANRERIAMenuMaster.Et_SalesProposalConversion;
                 case FCAUIGrid.ClosePendingTransaction:
-                    return FCAMenuMaster.Con_ClosePendingTransaction;
+                    return LANRERIAMenuMaster.Con_ClosePendingTransaction;
                 case FCAUIGrid.PayEmployeeTDSProcess:
-                    return FCAMenuMaster.Et_PayEmployeeTDSProcess;
+                    return LANRERIAMenuMaster.Et_PayEmployeeTDSProcess;
                 case FCAUIGrid.PayUpdateEmployeeJoiningCheckList:
-                    return FCAMenuMaster.Et_PayUpdateEmployeeJoiningCheckList;
+                    return LANRERIAMenuMaster.Et_PayUpdateEmployeeJoiningCheckList;
                 case FCAUIGrid.PayEmployeeMassUpdation:
-                    return FCAMenuMaster.Mst_PayEmployeeMassUpdation;
+                    return LANRERIAMenuMaster.Mst_PayEmployeeMassUpdation;
                 case FCAUIGrid.CartonUnpacking:
-                    return FCAMenuMaster.Et_CartonUnpacking;
+                    return LANRERIAMenuMaster.Et_CartonUnpacking;
                 case FCAUIGrid.WDMarkInsulationCompletion:
-                    return FCAMenuMaster.Et_WDMarkInsulationCompletion;
+                    return LANRERIAMenuMaster.Et_WDMarkInsulationCompletion;
                 case FCAUIGrid.ReceivedFromStore:
-                    return FCAMenuMaster.Et_ChildPartReceivedFromStore;
+                    return LANRERIAMenuMaster.Et_ChildPartReceivedFromStore;
                 case FCAUIGrid.EPP_Forming:
-                    return FCAMenuMaster.Et_EPP_Forming;
+                    return LANRERIAMenuMaster.Et_EPP_Forming;
                 case FCAUIGrid.ReceivedFromPolishing:
-                    return FCAMenuMaster.Et_ReceivedFromPolishing;
+                    return LANRERIAMenuMaster.Et_ReceivedFromPolishing;
                 case FCAUIGrid.ReceivedFromPlating:
-                    return FCAMenuMaster.Et_ReceivedFromPlating;
+                    return LANRERIAMenuMaster.Et_ReceivedFromPlating;
                 case FCAUIGrid.ReceivedFromAssembling:
-                    return FCAMenuMaster.Et_ReceivedFromAssembling;
+                    return LANRERIAMenuMaster.Et_ReceivedFromAssembling;
                 case FCAUIGrid.ReceivedFromMachining:
-                    return FCAMenuMaster.Et_ReceivedFromMachining;
+                    return LANRERIAMenuMaster.Et_ReceivedFromMachining;
                 case FCAUIGrid.ReceivedFromCasting:
-                    return FCAMenuMaster.Et_ReceivedFromCasting;
+                    return LANRERIAMenuMaster.Et_ReceivedFromCasting;
                 case FCAUIGrid.ChildPartCasting:
-                    return FCAMenuMaster.Et_ChildPartCasting;
+                    return LANRERIAMenuMaster.Et_ChildPartCasting;
                 case FCAUIGrid.SampleApproval:
-                    return FCAMenuMaster.Et_SampleApproval;
+                    return LANRERIAMenuMaster.Et_SampleApproval;
                 case FCAUIGrid.ChildPartProductionPlanning:
-                    return FCAMenuMaster.Et_ChildPartPurchasePlanning;
+                    return LANRERIAMenuMaster.Et_ChildPartPurchasePlanning;
                 case FCAUIGrid.ChildPartMachining:
-                    return FCAMenuMaster.Et_ChildPartMachining;
+                    return LANRERIAMenuMaster.Et_ChildPartMachining;
                 case FCAUIGrid.ProductionPolishing:
-                    return FCAMenuMaster.Et_ProductionPolishing;
+                    return LANRERIAMenuMaster.Et_ProductionPolishing;
                 case FCAUIGrid.ProductionPlating:
-                    return FCAMenuMaster.Et_ProductionPlating;
+                    return LANRERIAMenuMaster.Et_ProductionPlating;
                 case FCAUIGrid.ProductionAssembling:
-                    return FCAMenuMaster.Et_ProductionAssembling;
+                    return LANRERIAMenuMaster.Et_ProductionAssembling;
                 case FCAUIGrid.EPP_Assembling:
-                    return FCAMenuMaster.Et_EPP_Assembling;
+                    return LANRERIAMenuMaster.Et_EPP_Assembling;
                 case FCAUIGrid.EPP_Plating:
-                    return FCAMenuMaster.Et_EPP_Plating;
+                    return LANRERIAMenuMaster.Et_EPP_Plating;
                 case FCAUIGrid.PayAttendanceProcess_TimeSheet:
-                    return FCAMenuMaster.Et_PayAttendanceProcess_TimeSheet;
+                    return LANRERIAMenuMaster.Et_PayAttendanceProcess_TimeSheet;
                 case FCAUIGrid.ProcessBaseDailyProduction:
-                    return FCAMenuMaster.Et_ProcessBaseDailyProduction;
+                    return LANRERIAMenuMaster.Et_ProcessBaseDailyProduction;
                 case FCAUIGrid.ProcessBaseDailyRejection:
-                    return FCAMenuMaster.Et_ProcessBaseDailyRejection;
+                    return LANRERIAMenuMaster.Et_ProcessBaseDailyRejection;
                 case FCAUIGrid.WDFMSDetail:
-                    return FCAMenuMaster.Et_WDFMSDetail;
+                    return LANRERIAMenuMaster.Et_WDFMSDetail;
                 case FCAUIGrid.WDRodSub_Division:
-                    return FCAMenuMaster.Et_WDRodSub_Division;
+                    return LANRERIAMenuMaster.Et_WDRodSub_Division;
                 case FCAUIGrid.WDFMS_ROD_Allocation:
-                    return FCAMenuMaster.Et_WDFMS_ROD_Allocation;
+                    return LANRERIAMenuMaster.Et_WDFMS_ROD_Allocation;
                 case FCAUIGrid.ProdOrdCloseForMaterial:
-                    return FCAMenuMaster.Et_ProdOrdCloseForMaterial;
+                    return LANRERIAMenuMaster.Et_ProdOrdCloseForMaterial;
                 case FCAUIGrid.SalesOrderProcessing:
-                    return FCAMenuMaster.Et_SalesOrderProcessing;
+                    return LANRERIAMenuMaster.Et_SalesOrderProcessing;
                 case FCAUIGrid.ProductionOrderPlanning:
-                    return FCAMenuMaster.Et_ProductionOrderPlanning;
+                    return LANRERIAMenuMaster.Et_ProductionOrderPlanning;
                 case FCAUIGrid.RMPSalesOrderPlanningForProduction:
-                    return FCAMenuMaster.Et_RMPSalesOrderPlanningForProduction;
+                    return LANRERIAMenuMaster.Et_RMPSalesOrderPlanningForProduction;
                 case FCAUIGrid.REReceiptClearingUpdate:
-                    return FCAMenuMaster.Et_REReceiptClearingUpdate;
+                    return LANRERIAMenuMaster.Et_REReceiptClearingUpdate;
                 case FCAUIGrid.SalesDispatchPlanning:
-                    return FCAMenuMaster.Et_SalesDispatchPlanning;
+                    return LANRERIAMenuMaster.Et_SalesDispatchPlanning;
 
-                case FCAUIGrid.FCAWebContentAuthorization:
-                    return FCAMenuMaster.Con_WebContentAuthorization;
+                case FCAUIGrid.LANRERIAWebContentAuthorization:
+                    return LANRERIAMenuMaster.Con_WebContentAuthorization;
                 case FCAUIGrid.BPBackEndTargetStructure:
-                    return FCAMenuMaster.Mst_BPBackendTargetStructure;
+                    return LANRERIAMenuMaster.Mst_BPBackendTargetStructure;
                 case FCAUIGrid.BPBackendTargetIncentive:
-                    return FCAMenuMaster.Et_BPBackendTargetIncentive;
+                    return LANRERIAMenuMaster.Et_BPBackendTargetIncentive;
                 case FCAUIGrid.MaterialRequisitionPlanning:
-                    return FCAMenuMaster.Et_MRP_ProdcutionOrderBased;
+                    return LANRERIAMenuMaster.Et_MRP_ProdcutionOrderBased;
                 case FCAUIGrid.PurchaseInfoBasedOnSerialNo:
-                    return FCAMenuMaster.Rpt_InfoBasedOnSerialNo;
+                    return LANRERIAMenuMaster.Rpt_InfoBasedOnSerialNo;
                 case FCAUIGrid.BPBrandWiseCreditLimit:
-                    return FCAMenuMaster.Mst_BPBrandWiseCreditLimit;
+                    return LANRERIAMenuMaster.Mst_BPBrandWiseCreditLimit;
                 case FCAUIGrid.CommercialInvoice_Export:
-                    return FCAMenuMaster.Et_CommercialInvoice_Export;
+                    return LANRERIAMenuMaster.Et_CommercialInvoice_Export;
                 case FCAUIGrid.ProductionOrder:
-                    return FCAMenuMaster.Et_ProductionOrder;
+                    return LANRERIAMenuMaster.Et_ProductionOrder;
                 case FCAUIGrid.InterDivisionTransfer:
-                    return FCAMenuMaster.Et_InterDivisionTransfer;
+                    return LANRERIAMenuMaster.Et_InterDivisionTransfer;
                 case FCAUIGrid.DailySalesReport:
-                    return FCAMenuMaster.Et_DailySalesReport;
+                    return LANRERIAMenuMaster.Et_DailySalesReport;
                 case FCAUIGrid.SalesDispatchUpdateInfo:
-                    return FCAMenuMaster.Et_SalesDispatchUpdateInfo;
+                    return LANRERIAMenuMaster.Et_SalesDispatchUpdateInfo;
                 case FCAUIGrid.UpdatePurchaseInfo:
-                    return FCAMenuMaster.Et_UpdatePurchaseInfo;
+                    return LANRERIAMenuMaster.Et_UpdatePurchaseInfo;
                 case FCAUIGrid.UpdateDispatchPlan:
-                    return FCAMenuMaster.Et_UpdateDispatchRoutePlan;
+                    return LANRERIAMenuMaster.Et_UpdateDispatchRoutePlan;
                 case FCAUIGrid.SalesBookingUpdateInfo:
-                    return FCAMenuMaster.Et_RESalesBookingUpdateInfo;
+                    return LANRERIAMenuMaster.Et_RESalesBookingUpdateInfo;
                 case FCAUIGrid.UpdateWOClientPO:
-                    return FCAMenuMaster.Et_UpdateWorkOrder;
+                    return LANRERIAMenuMaster.Et_UpdateWorkOrder;
                 case FCAUIGrid.PurchaseProposalProcess:
-                    return FCAMenuMaster.Et_PurchaseProposalProcess;
+                    return LANRERIAMenuMaster.Et_PurchaseProposalProcess;
                 case FCAUIGrid.AdminPurchase_ServiceRequisitionProcess:
-                    return FCAMenuMaster.Et_AdminPurchase_ServiceRequisitionProcess;
+                    return LANRERIAMenuMaster.Et_AdminPurchase_ServiceRequisitionProcess;
                 case FCAUIGrid.ServiceRequisitionProcess:
-                    return FCAMenuMaster.Et_ServiceRequisitionProcess;
+                    return LANRERIAMenuMaster.Et_ServiceRequisitionProcess;
                 case FCAUIGrid.PMMaterialRequisitionProcess:
-                    return FCAMenuMaster.Et_PMMaterialRequisitionProcess;
+                    return LANRERIAMenuMaster.Et_PMMaterialRequisitionProcess;
                 case FCAUIGrid.PurchaseRequisitionProcess:
-                    return FCAMenuMaster.Et_PurchaseRequisitionProcess;
+                    return LANRERIAMenuMaster.Et_PurchaseRequisitionProcess;
                 case FCAUIGrid.MaterialRequisitionProcess:
-                    return FCAMenuMaster.Et_IssueRequestProcess;
+                    return LANRERIAMenuMaster.Et_IssueRequestProcess;
                 case FCAUIGrid.TradingPromotionEvaluation:
-                    return FCAMenuMaster.Et_TradingPromotionEvaluation;
+                    return LANRERIAMenuMaster.Et_TradingPromotionEvaluation;
                 case FCAUIGrid.TimeSheetProcess:
-                    return FCAMenuMaster.Et_PMTimeSheetProcess;
+                    return LANRERIAMenuMaster.Et_PMTimeSheetProcess;
                 case FCAUIGrid.Timesheet:
-                    return FCAMenuMaster.Et_PMTimeSheet;
+                    return LANRERIAMenuMaster.Et_PMTimeSheet;
                 case FCAUIGrid.ManPowerRequisitionProcess:
-                    return FCAMenuMaster.Et_ManPowerRequisitionProcess;
+                    return LANRERIAMenuMaster.Et_ManPowerRequisitionProcess;
                 case FCAUIGrid.ManPowerRequisition:
-                    return FCAMenuMaster.Et_ManPowerRequisition;
+                    return LANRERIAMenuMaster.Et_ManPowerRequisition;
                 case FCAUIGrid.ClientPO:
-                    return FCAMenuMaster.Et_ClientPO;
+                    return LANRERIAMenuMaster.Et_ClientPO;
                 case FCAUIGrid.RateMaster_ClosingRateDetails:
-                    return FCAMenuMaster.Mst_RateClosing;
+                    return LANRERIAMenuMaster.Mst_RateClosing;
                 case FCAUIGrid.RateMaster_SaleRateDetails:
-                    return FCAMenuMaster.Mst_RateSale;
+                    return LANRERIAMenuMaster.Mst_RateSale;
                 case FCAUIGrid.RateMaster_POS:
-                    return FCAMenuMaster.Mst_RatePOS;
+                    return LANRERIAMenuMaster.Mst_RatePOS;
                 case FCAUIGrid.RateMaster_PurchaseRateDetails:
-                    return FCAMenuMaster.Mst_RatePurchase;
+                    return LANRERIAMenuMaster.Mst_RatePurchase;
                 case FCAUIGrid.RateMaster_ServiceRateDetails:
-                    return FCAMenuMaster.Mst_RateServiceInward;
+                    return LANRERIAMenuMaster.Mst_RateServiceInward;
                 case FCAUIGrid.GarYarn_FabricShadeAnalysis:
-                    return FCAMenuMaster.Mst_GarYarn_FabricShadeAnalysis;
+                    return LANRERIAMenuMaster.Mst_GarYarn_FabricShadeAnalysis;
                 case FCAUIGrid.ProformaInvoice:
-                    return FCAMenuMaster.Et_ProformaInvoice;
+                    return LANRERIAMenuMaster.Et_ProformaInvoice;
                 case FCAUIGrid.PurchaseProformaInvoice:
-                    return FCAMenuMaster.Et_PurchaseProformaInvoice;
+                    return LANRERIAMenuMaster.Et_PurchaseProformaInvoice;
                 case FCAUIGrid.LCOpening:
-                    return FCAMenuMaster.Et_LCOpening_Vendor;
+                    return LANRERIAMenuMaster.Et_LCOpening_Vendor;
                 case FCAUIGrid.SalesQuotation:
-                    return FCAMenuMaster.Et_SalesProposal;
+                    return LANRERIAMenuMaster.Et_SalesProposal;
                 case FCAUIGrid.RevisedQuotation:
-                    return FCAMenuMaster.Et_RevisedProposalAmendmend;
+                    return LANRERIAMenuMaster.Et_RevisedProposalAmendmend;
                 case FCAUIGrid.ConVoucherAuthorization:
-                    return FCAMenuMaster.Con_VoucherAuthorization;
+                    return LANRERIAMenuMaster.Con_VoucherAuthorization;
                 case FCAUIGrid.OpeningLoyalityPoints:
-                    return FCAMenuMaster.Et_OpeningLoyalityPoints;
+                    return LANRERIAMenuMaster.Et_OpeningLoyalityPoints;
                 case FCAUIGrid.Counter_DayStart:
-                    return FCAMenuMaster.Et_DayStart;
+                    return LANRERIAMenuMaster.Et_DayStart;
                 case FCAUIGrid.Counter_DayClose:
-                    return FCAMenuMaster.Et_DayClose;
+                    return LANRERIAMenuMaster.Et_DayClose;
                 case FCAUIGrid.Counter_ShiftHandOver:
-                    return FCAMenuMaster.Et_ShiftHandOver;
+                    return LANRERIAMenuMaster.Et_ShiftHandOver;
                 case FCAUIGrid.Counter_ShiftTakeOver:
-                    return FCAMenuMaster.Et_ShiftTakeOver;
+                    return LANRERIAMenuMaster.Et_ShiftTakeOver;
                 case FCAUIGrid.POSSales:
-                    return FCAMenuMaster.Et_SalesPOS_Billing;
+                    return LANRERIAMenuMaster.Et_SalesPOS_Billing;
                 case FCAUIGrid.AssetWarrantyRenewal:
-                    return FCAMenuMaster.Et_AssetWarrantyAMCRenewal;
+                    return LANRERIAMenuMaster.Et_AssetWarrantyAMCRenewal;
                 case FCAUIGrid.AssetScrapNote:
-                    return FCAMenuMaster.Et_AssetScrapNote;
+                    return LANRERIAMenuMaster.Et_AssetScrapNote;
                 case FCAUIGrid.AssetSales:
-                    return FCAMenuMaster.Et_SalesAsset;
+                    return LANRERIAMenuMaster.Et_SalesAsset;
 
                 case FCAUIGrid.STFormReceipt:
-                    return FCAMenuMaster.Et_STFormReceipt;
+                    return LANRERIAMenuMaster.Et_STFormReceipt;
                 case FCAUIGrid.STFormIssue:
-                    return FCAMenuMaster.Et_STFormIssue;
+                    return LANRERIAMenuMaster.Et_STFormIssue;
                 case FCAUIGrid.LeaveApplication:
-                    return FCAMenuMaster.Et_LeaveApplication;
+                    return LANRERIAMenuMaster.Et_LeaveApplication;
                 case FCAUIGrid.LeaveEncashment:
-                    return FCAMenuMaster.Et_LeaveEncashment;
+                    return LANRERIAMenuMaster.Et_LeaveEncashment;
 
                 case FCAUIGrid.AdminPur_ServiceOrder:
-                    return FCAMenuMaster.Et_AdminPur_ServiceOrder;
+                    return LANRERIAMenuMaster.Et_AdminPur_ServiceOrder;
                 case FCAUIGrid.PurchaseEnquiry:
-                    return FCAMenuMaster.Et_PurchaseEnquiry;
+                    return LANRERIAMenuMaster.Et_PurchaseEnquiry;
                 case FCAUIGrid.PurchaseProposal:
-                    return FCAMenuMaster.Et_PurchaseProposal;
+                    return LANRERIAMenuMaster.Et_PurchaseProposal;
                 case FCAUIGrid.ServiceOrderCumRMIssue:
-                    return FCAMenuMaster.Et_ServiceOrderCumRMIssue;
+                    return LANRERIAMenuMaster.Et_ServiceOrderCumRMIssue;
                 case FCAUIGrid.BranchIssueRequest:
-                    return FCAMenuMaster.Et_BranchIssueRequest;
+                    return LANRERIAMenuMaster.Et_BranchIssueRequest;
                 case FCAUIGrid.PurchaseShippingAlert:
-                    return FCAMenuMaster.Et_PurchaseShippingAlert;
+                    return LANRERIAMenuMaster.Et_PurchaseShippingAlert;
                 case FCAUIGrid.SampleOrder:
-                    return FCAMenuMaster.Et_SampleOrder;
+                    return LANRERIAMenuMaster.Et_SampleOrder;
                 case FCAUIGrid.TDSChallan:
-                    return FCAMenuMaster.Et_TDSChallan;
+                    return LANRERIAMenuMaster.Et_TDSChallan;
                 case FCAUIGrid.POSOrderBooking:
-                    return FCAMenuMaster.Et_POSOrderBooking;
+                    return LANRERIAMenuMaster.Et_POSOrderBooking;
                 case FCAUIGrid.SalesBooking:
-                    return FCAMenuMaster.Et_SalesBooking;
+                    return LANRERIAMenuMaster.Et_SalesBooking;
                 case FCAUIGrid.ReceivedOnApproval:
-                    return FCAMenuMaster.Et_ReceivedOnApproval;
+                    return LANRERIAMenuMaster.Et_ReceivedOnApproval;
                 case FCAUIGrid.ApprovalReturnBack:
-                    return FCAMenuMaster.Et_ApprovalReturnBack;
+                    return LANRERIAMenuMaster.Et_ApprovalReturnBack;
                 case FCAUIGrid.AdminPur_ServiceReceiptNote:
-                    return FCAMenuMaster.Et_AdminPur_ServiceReceiptNote;
+                    return LANRERIAMenuMaster.Et_AdminPur_ServiceReceiptNote;
                 case FCAUIGrid.SalesReturnReceiptNote:
-                    return FCAMenuMaster.Et_SalesReturnReceiptNote;
+                    return LANRERIAMenuMaster.Et_SalesReturnReceiptNote;
                 case FCAUIGrid.ServiceJobworkRejectionDispatch:
-                    return FCAMenuMaster.Et_ServiceReceiptRejectionDispatch;
+                    return LANRERIAMenuMaster.Et_ServiceReceiptRejectionDispatch;
                 case FCAUIGrid.IssueForApproval:
-                    return FCAMenuMaster.Et_IssueForApproval;
+                    return LANRERIAMenuMaster.Et_IssueForApproval;
                 case FCAUIGrid.ApprovalReceivedBack:
-                    return FCAMenuMaster.Et_ApprovalReceivedBack;
+                    return LANRERIAMenuMaster.Et_ApprovalReceivedBack;
                 case FCAUIGrid.PurchaseRejectionDispatch:
-                    return FCAMenuMaster.Et_PurchaseRejectionDispatch;
+                    return LANRERIAMenuMaster.Et_PurchaseRejectionDispatch;
                 case FCAUIGrid.ServiceIssueNoteSIN:
-                    return FCAMenuMaster.Et_ServiceIssueNoteSIN;
+                    return LANRERIAMenuMaster.Et_ServiceIssueNoteSIN;
 
                 case FCAUIGrid.GateEntryInwardFullDetail:
-                    return FCAMenuMaster.Et_GateEntryInward;
+                    return LANRERIAMenuMaster.Et_GateEntryInward;
                 case FCAUIGrid.GateEntryOutFullDetail:
-                    return FCAMenuMaster.Et_GateEntryOutward;
+                    return LANRERIAMenuMaster.Et_GateEntryOutward;
                 case FCAUIGrid.SalesDebitNote:
-                    return FCAMenuMaster.Et_SalesDebitNote;
+                    return LANRERIAMenuMaster.Et_SalesDebitNote;
                 case FCAUIGrid.SalesCreditNote:
-                    return FCAMenuMaster.Et_SalesCreditNote;
+                    return LANRERIAMenuMaster.Et_SalesCreditNote;
                 case FCAUIGrid.SalesReturn:
-                    return FCAMenuMaster.Et_SalesReturn;
+                    return LANRERIAMenuMaster.Et_SalesReturn;
                 case FCAUIGrid.PurchaseInvoice:
-                    return FCAMenuMaster.Et_PurchaseInvoice;
+                    return LANRERIAMenuMaster.Et_PurchaseInvoice;
                 case FCAUIGrid.PurchaseCreditNoteCumGRN:
-                    return FCAMenuMaster.Et_PurchaseCreditNoteCumGRN;
+                    return LANRERIAMenuMaster.Et_PurchaseCreditNoteCumGRN;
                 case FCAUIGrid.GRNCumDispatch:
-                    return FCAMenuMaster.Et_GRNCumDispatch;
+                    return LANRERIAMenuMaster.Et_GRNCumDispatch;
                 case FCAUIGrid.PurchaseDebitNote:
-                    return FCAMenuMaster.Et_PurchaseDebitNote;
+                    return LANRERIAMenuMaster.Et_PurchaseDebitNote;
                 case FCAUIGrid.PurchaseCreditNote:
-                    return FCAMenuMaster.Et_PurchaseCreditNote;
+                    return LANRERIAMenuMaster.Et_PurchaseCreditNote;
                 case FCAUIGrid.PurchaseReturn:
-                    return FCAMenuMaster.Et_PurchaseReturn;
+                    return LANRERIAMenuMaster.Et_PurchaseReturn;
                 case FCAUIGrid.ServiceInvoiceServiceOut:
-                    return FCAMenuMaster.Et_ServiceInvoiceServiceOut;
+                    return LANRERIAMenuMaster.Et_ServiceInvoiceServiceOut;
                 case FCAUIGrid.ServiceCreditNoteServiceOut:
-                    return FCAMenuMaster.Et_ServiceCreditNoteServiceOut;
+                    return LANRERIAMenuMaster.Et_ServiceCreditNoteServiceOut;
                 case FCAUIGrid.ServiceDebitNoteServiceIn:
-                    return FCAMenuMaster.Et_ServiceDebitNoteServiceIn;
+                    return LANRERIAMenuMaster.Et_ServiceDebitNoteServiceIn;
 
                 case FCAUIGrid.InterBranchIssue:
-                    return FCAMenuMaster.Et_InterBranchIssue;
+                    return LANRERIAMenuMaster.Et_InterBranchIssue;
                 case FCAUIGrid.InterBranchReceipt:
-                    return FCAMenuMaster.Et_InterBranchReceipt;
+                    return LANRERIAMenuMaster.Et_InterBranchReceipt;
                 case FCAUIGrid.InterDivisionIssue:
-                    return FCAMenuMaster.Et_InterDivisionIssue;
+                    return LANRERIAMenuMaster.Et_InterDivisionIssue;
                 case FCAUIGrid.ConvertToBOM:
-                    return FCAMenuMaster.Et_ConvertToBOM;
+                    return LANRERIAMenuMaster.Et_ConvertToBOM;
                 case FCAUIGrid.InterDivisionReceipt:
-                    return FCAMenuMaster.Et_InterDivisionReceipt;
+                    return LANRERIAMenuMaster.Et_InterDivisionReceipt;
                 case FCAUIGrid.InterBranchTransfer:
-                    return FCAMenuMaster.Et_InterBranchTransfer;
+                    return LANRERIAMenuMaster.Et_InterBranchTransfer;
 
                 case FCAUIGrid.SaleInvoice:
-                    return FCAMenuMaster.Et_SalesInvoice;
+                    return LANRERIAMenuMaster.Et_SalesInvoice;
                 case FCAUIGrid.ServiceInvoice_Repair:
-                    return FCAMenuMaster.Et_ServiceInvoice_Repair;
+                    return LANRERIAMenuMaster.Et_ServiceInvoice_Repair;
 
                 case FCAUIGrid.AMContractRenewal_Repair:
-                    return FCAMenuMaster.Et_AnnualMaintenanceContractRenewal_Repair;
+                    return LANRERIAMenuMaster.Et_AnnualMaintenanceContractRenewal_Repair;
                 case FCAUIGrid.MetialReceiptStore:
-                    return FCAMenuMaster.Et_POSMaterialReceiptAtStore;
+                    return LANRERIAMenuMaster.Et_POSMaterialReceiptAtStore;
                 case FCAUIGrid.Material_Issue:
-                    return FCAMenuMaster.Et_MaterialIssue;
+                    return LANRERIAMenuMaster.Et_MaterialIssue;
                 case FCAUIGrid.Material_Receipt:
-                    return FCAMenuMaster.Et_MaterialReceipt;
+                    return LANRERIAMenuMaster.Et_MaterialReceipt;
                 case FCAUIGrid.SampleReciept:
-                    return FCAMenuMaster.Et_SampleReceipt;
+                    return LANRERIAMenuMaster.Et_SampleReceipt;
                 case FCAUIGrid.DOAReceipt:
-                    return FCAMenuMaster.Et_DOAReceiptFromCustomer;
+                    return LANRERIAMenuMaster.Et_DOAReceiptFromCustomer;
                 case FCAUIGrid.DOAReceiptBackFromPrincipal:
-                    return FCAMenuMaster.Et_DOAReceiptBackFromPrincipal;
+                    return LANRERIAMenuMaster.Et_DOAReceiptBackFromPrincipal;
 
                 case FCAUIGrid.PhysicalStockTaking:
-                    return FCAMenuMaster.Et_PhysicalStockTaking;
+                    return LANRERIAMenuMaster.Et_PhysicalStockTaking;
 
                 case FCAUIGrid.MetialIssueStore:
-                    return FCAMenuMaster.Et_POSMaterialIssueFromStore;
+                    return LANRERIAMenuMaster.Et_POSMaterialIssueFromStore;
                 case FCAUIGrid.SampleIssue:
-                    return FCAMenuMaster.Et_SampleIssue;
+                    return LANRERIAMenuMaster.Et_SampleIssue;
                 case FCAUIGrid.DOAIssue:
-                    return FCAMenuMaster.Et_DOAIssueBackToCustomer;
+                    return LANRERIAMenuMaster.Et_DOAIssueBackToCustomer;
                 case FCAUIGrid.DOAIssueToPrincipal:
-                    return FCAMenuMaster.Et_DOAIssueToPrincipal;
+                    return LANRERIAMenuMaster.Et_DOAIssueToPrincipal;
                 case FCAUIGrid.OpeningBankReconciliation:
-                    return FCAMenuMaster.Et_OpeningBankReconciliation;
+                    return LANRERIAMenuMaster.Et_OpeningBankReconciliation;
                 case FCAUIGrid.MaterialReceivedBack:
-                    return FCAMenuMaster.Et_AdminMaterialReceivedBack;
+                    return LANRERIAMenuMaster.Et_AdminMaterialReceivedBack;
                 case FCAUIGrid.MaterialIssueRequestFromSite:
-                    return FCAMenuMaster.Et_PMMaterialReceivedBackFromSite;
+                    return LANRERIAMenuMaster.Et_PMMaterialReceivedBackFromSite;
 
                 case FCAUIGrid.MaterialReceiptFromStore:
-                    return FCAMenuMaster.Et_MaterialReceiptFromStore;
+                    return LANRERIAMenuMaster.Et_MaterialReceiptFromStore;
                 case FCAUIGrid.MaterialIssue:
-                    return FCAMenuMaster.Et_AdminMaterialIssue;
+                    return LANRERIAMenuMaster.Et_AdminMaterialIssue;
 
                 case FCAUIGrid.SecondarySales:
-                    return FCAMenuMaster.Et_TertiarySalesRegistration;
+                    return LANRERIAMenuMaster.Et_TertiarySalesRegistration;
 
                 case FCAUIGrid.MaterialIssueAtSite:
-                    return FCAMenuMaster.Et_PMMaterialIssueAtSite;
+                    return LANRERIAMenuMaster.Et_PMMaterialIssueAtSite;
                 case FCAUIGrid.MaterialIssueAtStore:
-                    return FCAMenuMaster.Et_MaterialIssueAtStore;
+                    return LANRERIAMenuMaster.Et_MaterialIssueAtStore;
 
                 case FCAUIGrid.MaterialIssueAtSite_Repair:
-                    return FCAMenuMaster.Et_MaterialIssue_Repair;
+                    return LANRERIAMenuMaster.Et_MaterialIssue_Repair;
                 case FCAUIGrid.MaterialConsumption_Repair:
-                    return FCAMenuMaster.Et_MaterialConsumption_Repair;
+                    return LANRERIAMenuMaster.Et_MaterialConsumption_Repair;
 
 
 
 
                 case FCAUIGrid.StockAdjustment:
-                    return FCAMenuMaster.Et_StockAdjustment;
+                    return LANRERIAMenuMaster.Et_StockAdjustment;
                 case FCAUIGrid.CustomerStockAdjustment:
-                    return FCAMenuMaster.Et_CustomerStockAdjustment;
+                    return LANRERIAMenuMaster.Et_CustomerStockAdjustment;
                 case FCAUIGrid.VendorStockAdjustment:
-                    return FCAMenuMaster.Et_VendorStockAdjustment;
+                    return LANRERIAMenuMaster.Et_VendorStockAdjustment;
 
                 case FCAUIGrid.RequisitionFromStore:
-                    return FCAMenuMaster.Et_POSIssueRequestFromStore;
+                    return LANRERIAMenuMaster.Et_POSIssueRequestFromStore;
                 case FCAUIGrid.RequisitionForPurchase:
-                    return FCAMenuMaster.Et_PurchaseRequisition;
+                    return LANRERIAMenuMaster.Et_PurchaseRequisition;
                 case FCAUIGrid.GarAccessoriesRequisition:
-                    return FCAMenuMaster.Et_GarAccessoriesRequisition;
+                    return LANRERIAMenuMaster.Et_GarAccessoriesRequisition;
                 case FCAUIGrid.GarFabricYarnRequisition:
-                    return FCAMenuMaster.Et_GarKNP_Fabric_YarnRequisition;
+                    return LANRERIAMenuMaster.Et_GarKNP_Fabric_YarnRequisition;
                 case FCAUIGrid.RequestionForServiceFromSite:
-                    return FCAMenuMaster.Et_ServiceRequisitionFromSite;
+                    return LANRERIAMenuMaster.Et_ServiceRequisitionFromSite;
                 case FCAUIGrid.RequestionForService:
-                    return FCAMenuMaster.Et_ServiceRequisition;
+                    return LANRERIAMenuMaster.Et_ServiceRequisition;
                 case FCAUIGrid.UpdateMultiDetailInfo:
-                    return FCAMenuMaster.Et_UpdateMultiDetailInfo;
+                    return LANRERIAMenuMaster.Et_UpdateMultiDetailInfo;
                 case FCAUIGrid.AdminPurchase_ServiceRequisition:
-                    return FCAMenuMaster.Et_AdminPurchase_ServiceRequisition;
+                    return LANRERIAMenuMaster.Et_AdminPurchase_ServiceRequisition;
                 case FCAUIGrid.AdminMaterialIssueRequest:
-                    return FCAMenuMaster.Et_AdminMaterialIssueRequest;
+                    return LANRERIAMenuMaster.Et_AdminMaterialIssueRequest;
                 case FCAUIGrid.OpeningStockInventory:
-                    return FCAMenuMaster.Con_OpeningStock;
+                    return LANRERIAMenuMaster.Con_OpeningStock;
                 case FCAUIGrid.RawReceivedFromCustomer:
-                    return FCAMenuMaster.Et_RawMaterialReceivedFromCustomer;
+                    return LANRERIAMenuMaster.Et_RawMaterialReceivedFromCustomer;
                 case FCAUIGrid.IssueForReProcess:
-                    return FCAMenuMaster.Et_IssueForReProcess;
+                    return LANRERIAMenuMaster.Et_IssueForReProcess;
                 case FCAUIGrid.ReceivedAfterReprocess:
-                    return FCAMenuMaster.Et_ReceivedAfterReprocess;
+                    return LANRERIAMenuMaster.Et_ReceivedAfterReprocess;
                 case FCAUIGrid.RMReturnBackToCustomer:
-                    return FCAMenuMaster.Et_RMReturnBackToCustomer;
+                    return LANRERIAMenuMaster.Et_RMReturnBackToCustomer;
                 case FCAUIGrid.ReceivedForReProcess:
-                    return FCAMenuMaster.Et_ReceivedForReProcess;
+                    return LANRERIAMenuMaster.Et_ReceivedForReProcess;
                 case FCAUIGrid.IssueAfterReprocess:
-                    return FCAMenuMaster.Et_IssueAfterReprocess;
+                    return LANRERIAMenuMaster.Et_IssueAfterReprocess;
 
                 case FCAUIGrid.BankReciept:
-                    return FCAMenuMaster.Et_BankReceipt;
+                    return LANRERIAMenuMaster.Et_BankReceipt;
                 case FCAUIGrid.BankPayMent:
-                    return FCAMenuMaster.Et_BankPayment;
+                    return LANRERIAMenuMaster.Et_BankPayment;
                 case FCAUIGrid.CashReciept:
-                    return FCAMenuMaster.Et_CashReceipt;
+                    return LANRERIAMenuMaster.Et_CashReceipt;
                 case FCAUIGrid.CashPayMent:
-                    return FCAMenuMaster.Et_CashPayment;
+                    return LANRERIAMenuMaster.Et_CashPayment;
                 case FCAUIGrid.BankTransfer:
-                    return FCAMenuMaster.Et_BankTransfer;
+                    return LANRERIAMenuMaster.Et_BankTransfer;
                 case FCAUIGrid.TenderHandOver_Deposit:
-                    return FCAMenuMaster.Et_POSTenderHandOver_Deposit;
+                    return LANRERIAMenuMaster.Et_POSTenderHandOver_Deposit;
                 case FCAUIGrid.SalesJournal:
-                    return FCAMenuMaster.Et_SalesJournal;
+                    return LANRERIAMenuMaster.Et_SalesJournal;
                 case FCAUIGrid.SalesDebitNoteJournal:
-                    return FCAMenuMaster.Et_SalesDebitNoteJournal;
+                    return LANRERIAMenuMaster.Et_SalesDebitNoteJournal;
                 case FCAUIGrid.SalesCreditNoteJournal:
-                    return FCAMenuMaster.Et_SalesCreditNoteJournal;
+                    return LANRERIAMenuMaster.Et_SalesCreditNoteJournal;
                 case FCAUIGrid.PurchaseJournal:
-                    return FCAMenuMaster.Et_PurchaseJournal;
+                    return LANRERIAMenuMaster.Et_PurchaseJournal;
                 case FCAUIGrid.ClearingAndForwardingInvoice:
-                    return FCAMenuMaster.Et_ClearingAndForwardingInvoice;
+                    return LANRERIAMenuMaster.Et_ClearingAndForwardingInvoice;
                 case FCAUIGrid.PurchaseDebitNoteJournal:
-                    return FCAMenuMaster.Et_PurchaseDebitNoteJournal;
+                    return LANRERIAMenuMaster.Et_PurchaseDebitNoteJournal;
                 case FCAUIGrid.PurchaseCreditNoteJournal:
-                    return FCAMenuMaster.Et_PurchaseCreditNoteJournal;
+                    return LANRERIAMenuMaster.Et_PurchaseCreditNoteJournal;
                 case FCAUIGrid.ChequeReciept:
-                    return FCAMenuMaster.Et_PDCReceived;
+                    return LANRERIAMenuMaster.Et_PDCReceived;
                 case FCAUIGrid.ChequeReturn:
-                    return FCAMenuMaster.Et_ChequeReturn;
+                    return LANRERIAMenuMaster.Et_ChequeReturn;
                 case FCAUIGrid.OpeningFinancial:
-                    return FCAMenuMaster.Con_OpeningFinancials;
+                    return LANRERIAMenuMaster.Con_OpeningFinancials;
                 case FCAUIGrid.ClosingFinancial:
-                    return FCAMenuMaster.Con_ClosingFinancial;
+                    return LANRERIAMenuMaster.Con_ClosingFinancial;
                 case FCAUIGrid.DailyAttendance:
-                    return FCAMenuMaster.Et_DailyAttendance;
+                    return LANRERIAMenuMaster.Et_DailyAttendance;
                 case FCAUIGrid.TimeSheetReviewUpdate:
-                    return FCAMenuMaster.Et_TimeSheetReviewUpdate;
+                    return LANRERIAMenuMaster.Et_TimeSheetReviewUpdate;
                 case FCAUIGrid.OpeningLeaveBalance:
-                    return FCAMenuMaster.ET_OpeningLeaveBalance;
+                    return LANRERIAMenuMaster.ET_OpeningLeaveBalance;
                 case FCAUIGrid.MonthlyAttendance:
-                    return FCAMenuMaster.Et_MonthlyAttendenceProcess;
+                    return LANRERIAMenuMaster.Et_MonthlyAttendenceProcess;
                 case FCAUIGrid.Perquisite:
-                    return FCAMenuMaster.Mst_EmployeePerquisiteLimitMaster;
+                    return LANRERIAMenuMaster.Mst_EmployeePerquisiteLimitMaster;
                 case FCAUIGrid.ReportingAfterLeave:
-                    return FCAMenuMaster.Et_ReportingAfterLeave;
+                    return LANRERIAMenuMaster.Et_ReportingAfterLeave;
                 case FCAUIGrid.MonthlyDeductionProcess:
-                    return FCAMenuMaster.Et_MonthlyDeductionProcess;
+                    return LANRERIAMenuMaster.Et_MonthlyDeductionProcess;
                 case FCAUIGrid.LoanDisbursement:
-                    return FCAMenuMaster.Et_LoanDisbursement;
+                    return LANRERIAMenuMaster.Et_LoanDisbursement;
                 case FCAUIGrid.TroubleShooting:
-                    return FCAMenuMaster.Et_TroubleShooting;
+                    return LANRERIAMenuMaster.Et_TroubleShooting;
                 case FCAUIGrid.PayrollProcess:
-                    return FCAMenuMaster.Et_PayrollProcess;
+                    return LANRERIAMenuMaster.Et_PayrollProcess;
                 case FCAUIGrid.PayrollPostingProcess:
-                    return FCAMenuMaster.Et_PayrollPostingProcess;
+                    return LANRERIAMenuMaster.Et_PayrollPostingProcess;
                 case FCAUIGrid.SalaryReview:
-                    return FCAMenuMaster.Et_SalaryReview;
+                    return LANRERIAMenuMaster.Et_SalaryReview;
                 case FCAUIGrid.PayArrear:
-                    return FCAMenuMaster.Et_PayArrear;
+                    return LANRERIAMenuMaster.Et_PayArrear;
                 case FCAUIGrid.POSGiftVoucher:
-                    return FCAMenuMaster.Et_POSGiftVoucher;
+                    return LANRERIAMenuMaster.Et_POSGiftVoucher;
                 case FCAUIGrid.POSPrepaidCard:
-                    return FCAMenuMaster.Et_POSPrepaidCard;
+                    return LANRERIAMenuMaster.Et_POSPrepaidCard;
                 case FCAUIGrid.POSMarkUpMarkDown:
-                    return FCAMenuMaster.Mst_POSMarkUpMarkDown;
+                    return LANRERIAMenuMaster.Mst_POSMarkUpMarkDown;
                 case FCAUIGrid.ExpencesClaim:
-                    return FCAMenuMaster.Et_ExpenseClaimForm;
+                    return LANRERIAMenuMaster.Et_ExpenseClaimForm;
                 case FCAUIGrid.POSCashExpenses:
-                    return FCAMenuMaster.Et_POSCashExpenses;
+                    return LANRERIAMenuMaster.Et_POSCashExpenses;
                 case FCAUIGrid.POSCustomerFeedback:
-                    return FCAMenuMaster.Et_POSCustomerFeedback;
+                    return LANRERIAMenuMaster.Et_POSCustomerFeedback;
                 case FCAUIGrid.RequisitionFromProductionFloor:
-                    return FCAMenuMaster.Et_IssueRequestFromProductionFloor;
+                    return LANRERIAMenuMaster.Et_IssueRequestFromProductionFloor;
                 case FCAUIGrid.MaterialRequisitionFromSite:
-                    return FCAMenuMaster.Et_PMMaterialRequisitionForSite;
+                    return LANRERIAMenuMaster.Et_PMMaterialRequisitionForSite;
                 case FCAUIGrid.QC_RejectionNot:
-                    return FCAMenuMaster.Et_PurchaseQCRejectionNote;
+                    return LANRERIAMenuMaster.Et_PurchaseQCRejectionNote;
                 case FCAUIGrid.SRNQualityChecking:
-                    return FCAMenuMaster.Et_ServiceReceiptRejectionNote;
+                    return LANRERIAMenuMaster.Et_ServiceReceiptRejectionNote;
                 case FCAUIGrid.EnquiryLeadFullDetail:
-                    return FCAMenuMaster.Et_Enquiry_Lead_Opportunity;
+                    return LANRERIAMenuMaster.Et_Enquiry_Lead_Opportunity;
                 case FCAUIGrid.LeaveAdjustmet:
-                    return FCAMenuMaster.Et_LeaveAdjustment;
+                    return LANRERIAMenuMaster.Et_LeaveAdjustment;
                 case FCAUIGrid.BPBillingChargesServiceOut:
-                    return FCAMenuMaster.Mst_BPBillingChargesRateServiceOut;
+                    return LANRERIAMenuMaster.Mst_BPBillingChargesRateServiceOut;
                 case FCAUIGrid.BPBillingChargesSales:
-                    return FCAMenuMaster.Mst_BPBillingChargesSales;
+                    return LANRERIAMenuMaster.Mst_BPBillingChargesSales;
                 case FCAUIGrid.BPBillingChargesPOS:
-                    return FCAMenuMaster.Mst_BPBillingChargesPOS;
+                    return LANRERIAMenuMaster.Mst_BPBillingChargesPOS;
                 case FCAUIGrid.BPBillingChargesPurchase:
-                    return FCAMenuMaster.Mst_BPBillingChargesPurchase;
+                    return LANRERIAMenuMaster.Mst_BPBillingChargesPurchase;
                 case FCAUIGrid.RateServiceOutward:
-                    return FCAMenuMaster.Mst_RateServiceOutward;
+                    return LANRERIAMenuMaster.Mst_RateServiceOutward;
                 case FCAUIGrid.TransporterBill:
-                    return FCAMenuMaster.Et_TransporterBill;
+                    return LANRERIAMenuMaster.Et_TransporterBill;
                 case FCAUIGrid.PurchaseOrderSchedulerCloser:
-                    return FCAMenuMaster.Et_PurchaseOrderSchedulerCloser;
+                    return LANRERIAMenuMaster.Et_PurchaseOrderSchedulerCloser;
                 case FCAUIGrid.SalesOrderSchedulerCloser:
-                    return FCAMenuMaster.Et_SalesOrderSchedulerCloser;
+                    return LANRERIAMenuMaster.Et_SalesOrderSchedulerCloser;
                 case FCAUIGrid.ServiceOrderIssuedSchedulerCloser:
-                    return FCAMenuMaster.Et_ServiceOrderIssuedSchedulerCloser;
+                    return LANRERIAMenuMaster.Et_ServiceOrderIssuedSchedulerCloser;
                 case FCAUIGrid.ServiceOrderReceivedSchedulerCloser:
-                    return FCAMenuMaster.Et_ServiceOrderReceivedSchedulerCloser;
+                    return LANRERIAMenuMaster.Et_ServiceOrderReceivedSchedulerCloser;
                 case FCAUIGrid.SalesOrderBOMForMRP:
-                    return FCAMenuMaster.Et_ProductionOrderBOMForMRP;
+                    return LANRERIAMenuMaster.Et_ProductionOrderBOMForMRP;
                 case FCAUIGrid.ProductionOrderBOMForMRPAmendment:
-                    return FCAMenuMaster.Et_ProductionOrderBOMForMRPAmendment;
+                    return LANRERIAMenuMaster.Et_ProductionOrderBOMForMRPAmendment;
                 case FCAUIGrid.WorkOrder:
-                    return FCAMenuMaster.Et_WorkOrder;
+                    return LANRERIAMenuMaster.Et_WorkOrder;
                 case FCAUIGrid.WorkOrderAmendmend:
-                    return FCAMenuMaster.Et_WorkOrderAmendmend;
+                    return LANRERIAMenuMaster.Et_WorkOrderAmendmend;
                 case FCAUIGrid.BOMBasedProduction:
-                    return FCAMenuMaster.Et_BOMBasedProduction;
+                    return LANRERIAMenuMaster.Et_BOMBasedProduction;
                 case FCAUIGrid.BOMBasedDisAssembling:
-                    return FCAMenuMaster.Et_BOMBasedDisAssembling;
+                    return LANRERIAMenuMaster.Et_BOMBasedDisAssembling;
                 case FCAUIGrid.PurchaseOrder:
-                    return FCAMenuMaster.Et_PurchaseOrder;
+                    return LANRERIAMenuMaster.Et_PurchaseOrder;
                 case FCAUIGrid.PurchaseOrderAmendmend:
-                    return FCAMenuMaster.Et_PurchaseOrderAmendmend;
+                    return LANRERIAMenuMaster.Et_PurchaseOrderAmendmend;
                 case FCAUIGrid.ServiceOrderReceived:
-                    return FCAMenuMaster.Et_ServiceOrderReceived;
+                    return LANRERIAMenuMaster.Et_ServiceOrderReceived;
                 case FCAUIGrid.ServiceOrderReceivedAmendmend:
-                    return FCAMenuMaster.Et_ServiceOrderReceivedAmendmend;
+                    return LANRERIAMenuMaster.Et_ServiceOrderReceivedAmendmend;
                 case FCAUIGrid.ServiceOrderIssued:
-                    return FCAMenuMaster.Et_ServiceOrderIssued;
+                    return LANRERIAMenuMaster.Et_ServiceOrderIssued;
                 case FCAUIGrid.ServiceOrderIssuedAmendmend:
-                    return FCAMenuMaster.Et_ServiceOrderIssuedAmendmend;
+                    return LANRERIAMenuMaster.Et_ServiceOrderIssuedAmendmend;
                 case FCAUIGrid.SaleOrder:
-                    return FCAMenuMaster.Et_SalesOrder;
+                    return LANRERIAMenuMaster.Et_SalesOrder;
                 case FCAUIGrid.SalesOrderAmendmend:
-                    return FCAMenuMaster.Et_SalesOrderAmendmend;
+                    return LANRERIAMenuMaster.Et_SalesOrderAmendmend;
                 case FCAUIGrid.PurchaseGRN:
-                    return FCAMenuMaster.Et_PurchaseGRN;
+                    return LANRERIAMenuMaster.Et_PurchaseGRN;
                 case FCAUIGrid.PurchaseGRNReturn:
-                    return FCAMenuMaster.Et_PurchaseGRNReturn;
+                    return LANRERIAMenuMaster.Et_PurchaseGRNReturn;
 
                 case FCAUIGrid.ServiceReceiptNoteSRN:
-                    return FCAMenuMaster.Et_ServiceReceiptNoteSRN;
+                    return LANRERIAMenuMaster.Et_ServiceReceiptNoteSRN;
 
                 case FCAUIGrid.CRTextPreSRN:
-                    return FCAMenuMaster.Et_CRTextPreSRN;
+                    return LANRERIAMenuMaster.Et_CRTextPreSRN;
                 case FCAUIGrid.SalesDispatchPackingList:
-                    return FCAMenuMaster.Et_SalesDispatchPackingList;
+                    return LANRERIAMenuMaster.Et_SalesDispatchPackingList;
                 case FCAUIGrid.PackingAdvice:
-                    return FCAMenuMaster.Et_PackingAdvice;
+                    return LANRERIAMenuMaster.Et_PackingAdvice;
                 case FCAUIGrid.ServiceInvoiceServiceIn:
-                    return FCAMenuMaster.Et_ServiceInvoiceServiceIn;
+                    return LANRERIAMenuMaster.Et_ServiceInvoiceServiceIn;
                 case FCAUIGrid.ServiceCreditNoteCumSRN:
-                    return FCAMenuMaster.Et_ServiceCreditNoteCumSRN;
+                    return LANRERIAMenuMaster.Et_ServiceCreditNoteCumSRN;
                 case FCAUIGrid.RMReceivedFromProductionFloor:
-                    return FCAMenuMaster.Et_MaterialReceivedFromProductionFloor;
+                    return LANRERIAMenuMaster.Et_MaterialReceivedFromProductionFloor;
                 case FCAUIGrid.ChmRMReceivedFromProductionFloor:
-                    return FCAMenuMaster.Et_ChmRMReceivedFromProductionFloor;
+                    return LANRERIAMenuMaster.Et_ChmRMReceivedFromProductionFloor;
                 case FCAUIGrid.FinishReceivedFromProductionFloor:
-                    return FCAMenuMaster.Et_FinishReceivedFromProductionFloor;
+                    return LANRERIAMenuMaster.Et_FinishReceivedFromProductionFloor;
                 case FCAUIGrid.ChmFinishReceivedFromProductionFloor:
-                    return FCAMenuMaster.Et_ChmFinishReceivedFromProductionFloor;
+                    return LANRERIAMenuMaster.Et_ChmFinishReceivedFromProductionFloor;
                 case FCAUIGrid.RMIssueToProductionFloor:
-                    return FCAMenuMaster.Et_MaterialIssueToProductionFloor;
+                    return LANRERIAMenuMaster.Et_MaterialIssueToProductionFloor;
                 case FCAUIGrid.ChmRMIssueToProductionFloor:
-                    return FCAMenuMaster.Et_ChmRMIssueToProductionFloor;
+                    return LANRERIAMenuMaster.Et_ChmRMIssueToProductionFloor;
                 case FCAUIGrid.MobPrdIssueToKittingArea:
-                    return FCAMenuMaster.Et_MobPrdIssueToKittingArea;
+                    return LANRERIAMenuMaster.Et_MobPrdIssueToKittingArea;
                 case FCAUIGrid.MobPrdIssueToWIP:
-                    return FCAMenuMaster.Et_MobPrdIssueToWIP;
+                    return LANRERIAMenuMaster.Et_MobPrdIssueToWIP;
                 case FCAUIGrid.MobPrdMaterialIssue:
-                    return FCAMenuMaster.Et_MobPrdMaterialIssue;
+                    return LANRERIAMenuMaster.Et_MobPrdMaterialIssue;
                 case FCAUIGrid.MobPrdMaterialReceipt:
-                    return FCAMenuMaster.Et_MobPrdMaterialReceipt;
+                    return LANRERIAMenuMaster.Et_MobPrdMaterialReceipt;
 
                 case FCAUIGrid.MaterialReceivedBack_Repair:
-                    return FCAMenuMaster.Et_MaterialReceivedBack_Repair;
+                    return LANRERIAMenuMaster.Et_MaterialReceivedBack_Repair;
                 case FCAUIGrid.MaterialRecBackQCRejection_Repair:
-                    return FCAMenuMaster.Et_MaterialRecBackQCRejection_Repair;
+                    return LANRERIAMenuMaster.Et_MaterialRecBackQCRejection_Repair;
                 case FCAUIGrid.DefectiveIssueToCentralWH_Repair:
-                    return FCAMenuMaster.Et_DefectiveIssueToCentralWH_Repair;
+                    return LANRERIAMenuMaster.Et_DefectiveIssueToCentralWH_Repair;
                 case FCAUIGrid.DefectiveReceivedInCentralWH_Repair:
-                    return FCAMenuMaster.Et_DefectiveReceivedInCentralWH_Repair;
+                    return LANRERIAMenuMaster.Et_DefectiveReceivedInCentralWH_Repair;
                 case FCAUIGrid.RawMaterialIssueToVendor:
-                    return FCAMenuMaster.Et_MaterialIssueToVendor;
+                    return LANRERIAMenuMaster.Et_MaterialIssueToVendor;
                 case FCAUIGrid.GarSneakerRMIssue:
-                    return FCAMenuMaster.Et_GarSneakerRMIssue;
+                    return LANRERIAMenuMaster.Et_GarSneakerRMIssue;
                 case FCAUIGrid.JournalVoucher:
-                    return FCAMenuMaster.Et_AdjustmentJournal;
+                    return LANRERIAMenuMaster.Et_AdjustmentJournal;
                 case FCAUIGrid.ReversalJournal:
-                    return FCAMenuMaster.Et_ReversalJournal;
+                    return LANRERIAMenuMaster.Et_ReversalJournal;
                 case FCAUIGrid.RecurringJournal:
-                    return FCAMenuMaster.Et_RecurringJournal;
+                    return LANRERIAMenuMaster.Et_RecurringJournal;
                 case FCAUIGrid.PaymentAdvice_PDC:
-                    return FCAMenuMaster.Et_PaymentAdvice;
+                    return LANRERIAMenuMaster.Et_PaymentAdvice;
                 case FCAUIGrid.PerquisiteProcess:
-                    return FCAMenuMaster.Et_PerquisiteProcess;
+                    return LANRERIAMenuMaster.Et_PerquisiteProcess;
                 case FCAUIGrid.PMMaterialIssueRequestForSite:
-                    return FCAMenuMaster.Et_PMMaterialIssueRequestForSite;
+                    return LANRERIAMenuMaster.Et_PMMaterialIssueRequestForSite;
                 case FCAUIGrid.MaterialIssueRequest_Repair:
-                    return FCAMenuMaster.Et_MaterialIssueRequest_Repair;
+                    return LANRERIAMenuMaster.Et_MaterialIssueRequest_Repair;
                 case FCAUIGrid.ServiceMaterialOrder_Repair:
-                    return FCAMenuMaster.Et_ServiceMaterialOrder_Repair;
+                    return LANRERIAMenuMaster.Et_ServiceMaterialOrder_Repair;
                 case FCAUIGrid.MaterialIssueRequest:
-                    return FCAMenuMaster.Et_MaterialIssueRequest;
+                    return LANRERIAMenuMaster.Et_MaterialIssueRequest;
 
                 default:
-                    return FCAMenuMaster.None;
+                    return LANRERIAMenuMaster.None;
             }
         }
     }

@@ -105,7 +105,7 @@ namespace ObmeNia
 
             if (CardNos == null || CardNos.Count <= 0)
             {
-                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, LANRERIAResourceUtility.GetStringValue("", "MsgPleaseInsertAtLeastOneCardNo", StringType.Message.ToString()), LANRERIASubErrorCode.Atleast_One_Store_Require);
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, LANRERIAResourceUtility.GetStringValue("", "MsgPleaseInsertAtLeastOneCardNo", StringType.Message.ToString()), LANRERIASubErrorCode.Atleast_One_Card_No_Require);
             }
 
             return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");

@@ -613,7 +613,7 @@ namespace ObmeNia
                 case LANRERIADocumentBased.ServiceOutJobcard:
                     return new LANRERIAMasterListType_SubType(LANRERIAMasterListType.fltAttributeServiceOutJobCard);
                 case LANRERIADocumentBased.ServiceOrderReceived:
-                    return new LANRERIAMasterListType_SubType(LANRERIAMasterListType.fltAttributeCostSheet);
+                    return new LANRERIAMasterListType_SubType(LANRERIAMasterListType.fltAttributeServiceOrderReceived);
                 case LANRERIADocumentBased.WorkOrder:
                     return new LANRERIAMasterListType_SubType(LANRERIAMasterListType.fltWorkOrder);
                 case LANRERIADocumentBased.CostSheet:

@@ -13,7 +13,7 @@ namespace ObmeNia
       public string GroupName = string.Empty;
       public string Caption = string.Empty;
       public int Sequence = 0;
-      public FCADataReportColumnDataType DataType;
+      public LANRERIADataReportColumnDataType DataType;
       public string DataTypeDepCol = string.Empty;
       public int DecimalPoints;
       public bool IsUnbound = false;
@@ -21,8 +21,8 @@ namespace ObmeNia
       public int UnboundOperator = 0;
       public string UnboundDepCol = string.Empty;
       public bool MergeVertical = false;
-      public FCADataReportGroupOperation GroupSummaryType;
-      public FCADataReportGroupOperation GrandSummaryType;
+      public LANRERIADataReportGroupOperation GroupSummaryType;
+      public LANRERIADataReportGroupOperation GrandSummaryType;
       public bool Predefined = false;
       public string SummaryDependentColumn = string.Empty;
       public int DrillObjectID = 0;
@@ -75,7 +75,7 @@ namespace ObmeNia
       }
 
       public static void ModifyReportColumnConfigurationForMenuMaster(Dictionary<string, FCAReportColumnConfiguration> dicReportColumnConfiguration,
-          FCAMenuMaster menuMaster,
+          LANRERIAMenuMaster menuMaster,
           Dictionary<CustomizingParameters, object> lstCustomizingParameters)
       {
           if (dicReportColumnConfiguration == null || lstCustomizingParameters == null || !lstCustomizingParameters.ContainsKey(CustomizingParameters.AgeingList))
@@ -89,7 +89,7 @@ namespace ObmeNia
               return;
           }
 
-          bool isGroupColumns = menuMaster == FCAMenuMaster.Rpt_BillCollectionSummary_Ageing;
+          bool isGroupColumns = menuMaster == LANRERIAMenuMaster.Rpt_BillCollectionSummary_Ageing;
           int index = 1;
           if (isGroupColumns)
           {
@@ -157,39 +157,39 @@ namespace ObmeNia
       public static Dictionary<string, FCAReportColumnConfiguration> ConvertDSToReportColumnConfigration(DataSet ds)
       {
           Dictionary<string, FCAReportColumnConfiguration> dicReportColumnConfiguration = new Dictionary<string, FCAReportColumnConfiguration>();
-          if (FCAValidateData.IsNotValidDataSet(ds))
+          if (LANRERIAValidateData.IsNotValidDataSet(ds))
           {
               return dicReportColumnConfiguration;
           }
           foreach (DataRow dr in ds.Tables[0].Rows)
           {
-              if (dicReportColumnConfiguration.ContainsKey(FCAConvert.ToString(dr["Name"])))
-                  dicReportColumnConfiguration.Remove(FCAConvert.ToString(dr["Name"]));
+              if (dicReportColumnConfiguration.ContainsKey(LANRERIAConvert.ToString(dr["Name"])))
+                  dicReportColumnConfiguration.Remove(LANRERIAConvert.ToString(dr["Name"]));
 
               FCAReportColumnConfiguration columnConfiguration = new FCAReportColumnConfiguration();
-              columnConfiguration.ColumnName = FCAConvert.ToString(dr["Name"]);
-              columnConfiguration.Caption = FCAConvert.ToString(dr["Caption"]);
-              columnConfiguration.GroupCaption = FCAConvert.ToString(dr["GroupCaption"]);
-              columnConfiguration.Sequence = FCAConvert.ToInt32(dr["Sequence"]);
-              columnConfiguration.DataTypeDepCol = FCAConvert.ToString(dr["DataTypeDepCol"]);
-              columnConfiguration.UnboundDepCol = FCAConvert.ToString(dr["UnboundDepCol"]);
-              columnConfiguration.DecimalPoints = FCAConvert.ToInt(dr["DecimalPoints"]);
-              columnConfiguration.IsUnbound = FCAConvert.ToBoolean(dr["IsUnbound"]);
-              columnConfiguration.UnboundOperator = FCAConvert.ToInt(dr["UnboundOperator"]);
-              columnConfiguration.DataType = (FCADataReportColumnDataType)FCAConvert.ToInt(dr["DataType"]);
-              columnConfiguration.MergeVertical = FCAConvert.ToBoolean(dr["MergeVertical"]);
-              columnConfiguration.GroupSummaryType = (FCADataReportGroupOperation)FCAConvert.ToInt(dr["GroupTotal"]);
-              columnConfiguration.GrandSummaryType = (FCADataReportGroupOperation)FCAConvert.ToInt(dr["GrandTotal"]);
-              columnConfiguration.SummaryDependentColumn = FCAConvert.ToString(dr["GrandTotalDepCol"]);
+              columnConfiguration.ColumnName = LANRERIAConvert.ToString(dr["Name"]);
+              columnConfiguration.Caption = LANRERIAConvert.ToString(dr["Caption"]);
+              columnConfiguration.GroupCaption = LANRERIAConvert.ToString(dr["GroupCaption"]);
+              columnConfiguration.Sequence = LANRERIAConvert.ToInt32(dr["Sequence"]);
+              columnConfiguration.DataTypeDepCol = LANRERIAConvert.ToString(dr["DataTypeDepCol"]);
+              columnConfiguration.UnboundDepCol = LANRERIAConvert.ToString(dr["UnboundDepCol"]);
+              columnConfiguration.DecimalPoints = LANRERIAConvert.ToInt(dr["DecimalPoints"]);
+              columnConfiguration.IsUnbound = LANRERIAConvert.ToBoolean(dr["IsUnbound"]);
+              columnConfiguration.UnboundOperator = LANRERIAConvert.ToInt(dr["UnboundOperator"]);
+              columnConfiguration.DataType = (LANRERIADataReportColumnDataType)LANRERIAConvert.ToInt(dr["DataType"]);
+              columnConfiguration.MergeVertical = LANRERIAConvert.ToBoolean(dr["MergeVertical"]);
+              columnConfiguration.GroupSummaryType = (LANRERIADataReportGroupOperation)LANRERIAConvert.ToInt(dr["GroupTotal"]);
+              columnConfiguration.GrandSummaryType = (LANRERIADataReportGroupOperation)LANRERIAConvert.ToInt(dr["GrandTotal"]);
+              columnConfiguration.SummaryDependentColumn = LANRERIAConvert.ToString(dr["GrandTotalDepCol"]);
 
-              columnConfiguration.ID = FCAConvert.ToGuid(dr["ID"]);
-              columnConfiguration.Predefined = FCAConvert.ToBoolean(dr["Predefined"]);
-              columnConfiguration.DrillObjectID = FCAConvert.ToInt32(dr["DrillObjectID"]);
-              columnConfiguration.DrillObjectColumnName = FCAConvert.ToString(dr["DrillObjectColumnName"]);
-              columnConfiguration.DrillDataColumnName = FCAConvert.ToString(dr["DrillDataColumnName"]);
-              columnConfiguration.DrillReportControlName = FCAConvert.ToString(dr["DrillReportControlName"]);
-              columnConfiguration.GroupName = FCAConvert.ToString(dr["Band"]);
-              columnConfiguration.Expression = FCAConvert.ToString(dr["Expression"]);
+              columnConfiguration.ID = LANRERIAConvert.ToGuid(dr["ID"]);
+              columnConfiguration.Predefined = LANRERIAConvert.ToBoolean(dr["Predefined"]);
+              columnConfiguration.DrillObjectID = LANRERIAConvert.ToInt32(dr["DrillObjectID"]);
+              columnConfiguration.DrillObjectColumnName = LANRERIAConvert.ToString(dr["DrillObjectColumnName"]);
+              columnConfiguration.DrillDataColumnName = LANRERIAConvert.ToString(dr["DrillDataColumnName"]);
+              columnConfiguration.DrillReportControlName = LANRERIAConvert.ToString(dr["DrillReportControlName"]);
+              columnConfiguration.GroupName = LANRERIAConvert.ToString(dr["Band"]);
+              columnConfiguration.Expression = LANRERIAConvert.ToString(dr["Expression"]);
               dicReportColumnConfiguration.Add(columnConfiguration.ColumnName, columnConfiguration);
           }
           return dicReportColumnConfiguration;

@@ -12,7 +12,7 @@ namespace ObmeNia
         public string FltName = string.Empty;
         public string FltCriterion = string.Empty;
         public string FilterFieldName = string.Empty;
-        public FCAReportFilterSelectionOption SelectionOption;
+        public LANRERIAReportFilterSelectionOption SelectionOption;
         public string ParamName = string.Empty;
         public int Sequence;
         public string Caption = string.Empty;
@@ -23,26 +23,26 @@ namespace ObmeNia
        public static List<FCAReportFilterDetail> ConvertDSToReportFilterDeatil(DataSet ds)
        {
            List<FCAReportFilterDetail> lstFilterDetail = new List<FCAReportFilterDetail>();
-            if(FCAValidateData.IsNotValidDataSet(ds))
+            if(LANRERIAValidateData.IsNotValidDataSet(ds))
             {
                 return lstFilterDetail;
             }
             foreach (DataRow dr in ds.Tables[0].Rows)
            {
                FCAReportFilterDetail filerDetail = new FCAReportFilterDetail();
-                filerDetail.Id = FCAConvert.ToGuid(dr["ID"]);
-                filerDetail.ReportNameDescription = FCAConvert.ToString(dr["ReportNameDescription"]);
-                filerDetail.ControlName = FCAConvert.ToString(dr["ControlName"]);
-                filerDetail.Operator = FCAConvert.ToString(dr["Operator"]);
-                filerDetail.FltCriterion = FCAConvert.ToString(dr["FltCriterion"]);
-                filerDetail.FilterFieldName = FCAConvert.ToString(dr["FilterFieldName"]);
-                filerDetail.Sequence = FCAConvert.ToInt32(dr["Sequence"]);
-                filerDetail.Caption = FCAConvert.ToString(dr["Caption"]);
-                filerDetail.SelectionOption = (FCAReportFilterSelectionOption)FCAConvert.ToInt32(dr["AllowMultiSelect"]);
-                filerDetail.ParamName = FCAConvert.ToString(dr["ParamName"]);
-                filerDetail.ComboItems = FCAConvert.ToString(dr["ComboItems"]);
-                filerDetail.DefaultValue = FCAConvert.ToString(dr["DefaultValue"]);
-                filerDetail.FltName = FCAConvert.ToString(dr["FltName"]);
+                filerDetail.Id = LANRERIAConvert.ToGuid(dr["ID"]);
+                filerDetail.ReportNameDescription = LANRERIAConvert.ToString(dr["ReportNameDescription"]);
+                filerDetail.ControlName = LANRERIAConvert.ToString(dr["ControlName"]);
+                filerDetail.Operator = LANRERIAConvert.ToString(dr["Operator"]);
+                filerDetail.FltCriterion = LANRERIAConvert.ToString(dr["FltCriterion"]);
+                filerDetail.FilterFieldName = LANRERIAConvert.ToString(dr["FilterFieldName"]);
+                filerDetail.Sequence = LANRERIAConvert.ToInt32(dr["Sequence"]);
+                filerDetail.Caption = LANRERIAConvert.ToString(dr["Caption"]);
+                filerDetail.SelectionOption = (LANRERIAReportFilterSelectionOption)LANRERIAConvert.ToInt32(dr["AllowMultiSelect"]);
+                filerDetail.ParamName = LANRERIAConvert.ToString(dr["ParamName"]);
+                filerDetail.ComboItems = LANRERIAConvert.ToString(dr["ComboItems"]);
+                filerDetail.DefaultValue = LANRERIAConvert.ToString(dr["DefaultValue"]);
+                filerDetail.FltName = LANRERIAConvert.ToString(dr["FltName"]);
                 lstFilterDetail.Add(filerDetail);
             }
           

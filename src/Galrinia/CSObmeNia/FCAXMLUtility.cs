@@ -17,7 +17,7 @@ namespace ObmeNia
         {
             if (objectToSave == null || string.IsNullOrWhiteSpace(filePath))
             {
-                FCAMessageLogger.LogMessageID("FCAXMLUtility.SaveObjectToFile", "Invalid parameters passed.", EventLogEntryType.Error);
+                LANRERIAMessageLogger.LogMessageID("FCAXMLUtility.SaveObjectToFile", "Invalid parameters passed.", EventLogEntryType.Error);
                 return false;
             }
             try
@@ -36,13 +36,13 @@ namespace ObmeNia
                 }
                 else
                 {
-                    FCAMessageLogger.LogMessageID("FCAXMLUtility.SaveObjectToFile", "Unable to create file " + filePath + ".", EventLogEntryType.Error);
+                    LANRERIAMessageLogger.LogMessageID("FCAXMLUtility.SaveObjectToFile", "Unable to create file " + filePath + ".", EventLogEntryType.Error);
                     return false;
                 }
             }
             catch (Exception ex)
             {
-                FCAMessageLogger.LogMessageException("FCAXMLUtility.SaveObjectToFile", ex);
+                LANRERIAMessageLogger.LogMessageException("FCAXMLUtility.SaveObjectToFile", ex);
                 return false;
             }
             return true;
@@ -64,7 +64,7 @@ namespace ObmeNia
                     if (!xsSave.CanDeserialize(objReader))
                     {
                         objReader.Close();
-                        FCAMessageLogger.LogMessageID("FCAXMLUtility.ReadObjectFromFile", "MsgFileTypeAndSelectedTypeAreNotSame", EventLogEntryType.Error);
+                        LANRERIAMessageLogger.LogMessageID("FCAXMLUtility.ReadObjectFromFile", "MsgFileTypeAndSelectedTypeAreNotSame", EventLogEntryType.Error);
                         return objReadFile;
                     }
                     objReadFile = xsSave.Deserialize(objReader);
@@ -73,7 +73,7 @@ namespace ObmeNia
             }
             catch (Exception ex)
             {
-                FCAMessageLogger.LogMessageException("FCAXMLUtility.ReadObjectFromFile", ex);
+                LANRERIAMessageLogger.LogMessageException("FCAXMLUtility.ReadObjectFromFile", ex);
             }
             return objReadFile;
         }
@@ -82,7 +82,7 @@ namespace ObmeNia
         {
             if (objectToSave == null)
             {
-                FCAMessageLogger.LogMessageID("FCAXMLUtility.SaveObjectToString", "Invalid parameters passed.", EventLogEntryType.Error);
+                LANRERIAMessageLogger.LogMessageID("FCAXMLUtility.SaveObjectToString", "Invalid parameters passed.", EventLogEntryType.Error);
                 return string.Empty; ;
             }
             XmlDocument outDoc = new XmlDocument();
@@ -97,7 +97,7 @@ namespace ObmeNia
             }
             catch (Exception ex)
             {
-                FCAMessageLogger.LogMessageException("FCADataReportParameters.SaveObjectToString", ex);
+                LANRERIAMessageLogger.LogMessageException("FCADataReportParameters.SaveObjectToString", ex);
                 return string.Empty;
             }
             return savedString;
@@ -124,7 +124,7 @@ namespace ObmeNia
             }
             catch (Exception ex)
             {
-                FCAMessageLogger.LogMessageException("FCAXMLUtility.ReadObjectFromString", ex);
+                LANRERIAMessageLogger.LogMessageException("FCAXMLUtility.ReadObjectFromString", ex);
             }
             return objReadFile;
         }
@@ -140,7 +140,7 @@ namespace ObmeNia
             {
                 if (value.GetType() == typeof(System.Guid))
                 {
-                    xmlWriter.WriteValue(FCAConvert.ToString(value));
+                    xmlWriter.WriteValue(LANRERIAConvert.ToString(value));
                 }
                 else if (value.GetType() == typeof(System.DBNull))
                 {

@@ -149,4 +149,8 @@ namespace ObmeNia
             code_config = new ABMasterCodeConfig();
         }
     }
+
+    public class AbIFLName
+    {
+    }
 }

@@ -63,7 +63,7 @@ namespace ObmeNia
                 return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "EvaluatedBy cannot be left blank", LANRERIASubErrorCode.Evaluate_By_Cannot_Left_Blank);
 
             if(!LANRERIAValidateData.IsValidGUID(this.Employee.id))
-                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Employee cannot be left blank", LANRERIASubErrorCode.Employee_And_Approve_By_Cannot_be_same);
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Employee cannot be left blank", LANRERIASubErrorCode.Employee_Cannot_Left_Blank);
 
             return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }

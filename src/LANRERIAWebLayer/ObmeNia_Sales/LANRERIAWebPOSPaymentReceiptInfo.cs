@@ -91,7 +91,7 @@ namespace ObmeNia
 				return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "POS Party cannot be left blank", LANRERIASubErrorCode.Party_Cannot_Left_Blank);
 
 			if(!LANRERIAValidateData.IsValidGUID(this.Ledger.id))
-				return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Ledger cannot be left blank", LANRERIASubErrorCode.Party_Cannot_Left_Blank);
+				return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Ledger cannot be left blank", LANRERIASubErrorCode.Ledger_Cannot_Left_Blank);
 
 			return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
 		}

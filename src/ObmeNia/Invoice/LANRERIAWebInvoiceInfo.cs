@@ -154,7 +154,7 @@ namespace ObmeNia
             ret = CommonInfo.IsValid(master_type);
             if (ret.ReturnCode != LANRERIAServiceError.Success){ return ret; }
 
-            if (ret.ReturnCode.ToString() == LANRERIASubErrorCode.Party_Document_Already_Exit.ToString()){ return ret; }
+            if (ret.ErrorCode.ToString() == LANRERIASubErrorCode.Party_Document_Already_Exit.ToString()){ return ret; }
 
             if (LANRERIAConvert.ToGuid(CommonInfo.Branch.id) == LANRERIAConvert.ToGuid(ToBranch.id)){return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "To Branch can not be same as From Branch");}
             if (Detail == null || Detail.Count <= 0){return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Atleast one detail info required", LANRERIASubErrorCode.DetailIsBlank); }

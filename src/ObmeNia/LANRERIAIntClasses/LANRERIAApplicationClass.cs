@@ -14,7 +14,7 @@ namespace ObmeNia
             }
 
             #region "Public Class Members"
-            public LANRERIAMenuMaster VoucherType = null;
+            public LANRERIAMenuMaster VoucherType = LANRERIAMenuMaster.None;
             public Guid VoucherID = System.Guid.Empty;
             public string VoucherNo = string.Empty;
             public bool NotBaseChildType = false;

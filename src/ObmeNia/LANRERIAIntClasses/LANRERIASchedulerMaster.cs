@@ -19,7 +19,7 @@ namespace ObmeNia
         public DateTime EndDate = LANRERIAConvert.DBMinimumDate;
         public string EmailIds = string.Empty;
         public LANRERIASchedulerReportPeriodType ReportPeriodType = LANRERIASchedulerReportPeriodType.MTD;
-        public LANRERIAMenuMaster ObjectID = null;
+        public LANRERIAMenuMaster ObjectID = LANRERIAMenuMaster.None;
         public int ReportPeriodLessDays = 0;
         public int ReportPeriodForDays = 0;
         public string EmailSubject = string.Empty;

@@ -439,6 +439,11 @@ namespace ObmeNia
         }
 
 
+        public LANRERIAServiceRetObject(LANRERIAServiceError returnCode)
+            : this(returnCode, string.Empty)
+        {
+        }
+
         public LANRERIAServiceRetObject(LANRERIAServiceError returnCode, string strMessage)
         {
             ReturnCode = returnCode;

@@ -112,5 +112,10 @@ namespace ObmeNia
 
             return true;
         }
+
+        public static bool IsValidMobileNo(object mobileNo)
+        {
+            return Regex.IsMatch(LANRERIAConvert.ToString(mobileNo).Trim(), "^[0-9]{10}$");
+        }
     }
 }

@@ -58,7 +58,7 @@ namespace ObmeNia
             PropertyGroupTypeName = ObmeNia.LANRERIAResourceUtility.GetStringValue("", PropertyGroupType.ToString(), "");
 
             ApplicableDocuments = _ApplicableDocuments;
-            ControlType = SingleSelection ? LANRERIATypeOfDocumentSetupType.ComboType : LANRERIATypeOfDocumentSetupType.MultiSelectionListType;
+            ControlType = SingleSelection ? LANRERIATypeOfDocumentSetupType.ComboType : LANRERIATypeOfDocumentSetupType.MultiSelection;
             OptionList = GetEnumValues(OptionType);
         }
 
@@ -71,7 +71,7 @@ namespace ObmeNia
             PropertyGroupTypeName = ObmeNia.LANRERIAResourceUtility.GetStringValue("", PropertyGroupType.ToString(), "");
 
             ApplicableDocuments = _ApplicableDocuments;
-            ControlType = SingleSelection ? LANRERIATypeOfDocumentSetupType.ComboType : LANRERIATypeOfDocumentSetupType.MultiSelectionListType;
+            ControlType = SingleSelection ? LANRERIATypeOfDocumentSetupType.ComboType : LANRERIATypeOfDocumentSetupType.MultiSelection;
             OptionList = _OptionList;
         }
 

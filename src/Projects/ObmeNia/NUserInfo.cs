@@ -76,7 +76,7 @@ namespace ObmeNia
 
             if (!LANRERIAValidateData.IsValidGUID(this.Basic.DefCompanyID))
             {
-                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Default Company Cannot be left blank", LANRERIASubErrorCode.Full_Name_Cannot_be_Blank);
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Default Company Cannot be left blank", LANRERIASubErrorCode.Default_Company_Cannot_be_blank);
             }
 
             return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");

@@ -5,8 +5,10 @@ using System.Data.SqlTypes;
 
 namespace ObmeNia
 {
-    public class LANRERIAConvert : System.UriTypeConverter
+    public partial class LANRERIAConvert : System.UriTypeConverter
     {
+        public static readonly DateTime DBMinimumDate = SqlDateTime.MinValue.Value;
+
         public static LANRERIABillSetupDocumentType GetBillingSetupDocumentType(LANRERIAMenuMaster MenuButtonType)
         {
             switch (MenuButtonType)

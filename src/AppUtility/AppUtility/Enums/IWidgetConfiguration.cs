@@ -7,4 +7,10 @@ namespace ObmeNia
         LANRERIAWidgetConfiguration GetWidgetConfiguration();
         void SetConfigureWidget(LANRERIAWidgetConfiguration widgetConfiguration);
     }
+
+    [SmartAssembly.Attributes.DoNotObfuscateType()]
+    [SmartAssembly.Attributes.DoNotObfuscate()]
+    public class LANRERIAWidgetConfiguration
+    {
+    }
 }

@@ -8,6 +8,7 @@ namespace ObmeNia
         Advance = 1,
         Retention1 = 2,
         Retention2 = 3,
-        RetentionOther = 4
+        RetentionOther = 4,
+        Goods = 5
 	}
 }

@@ -423,7 +423,7 @@ namespace ObmeNia
         [DataMember]
         public LANRERIAMakeTo MakeTo;
         [DataMember]
-        public LANRERIAWebCounterMasterInfo CounterProperty;
+        public FCAWebCounterMasterInfo CounterProperty;
         [DataMember]
         public string BranchID;
         [DataMember]

@@ -308,7 +308,7 @@ namespace ObmeNia
             this.VID = CommonInfo.ID;
             this.DivisonID = CommonInfo.Division.id;
             this.BranchID = CommonInfo.Branch.id;
-            this.VDate = LANRERIA.LANRERIAConvert.ToDateTimeFromString(CommonInfo.VDate);
+            this.VDate = LANRERIAConvert.ToDateTimeFromString(CommonInfo.VDate);
             this.Prefix = CommonInfo.VNo.Prefix;
             this.Suffix = CommonInfo.VNo.Suffix;
             this.Num = CommonInfo.VNo.Num;

@@ -129,22 +129,22 @@ namespace ObmeNia
             return new Dictionary<LANRERIAControlNames, string>()
             {
                 { LANRERIAControlNames.Logistic_Destination , Destination},
-                { LANRERIAControlNames.Logistic_DeliveryPriority , LANRERIAConvert.ToString(DeliveryPriority)},
+                { LANRERIAControlNames.Logistic_DeliveryPriority , LANRERIAConvert.ToString(DeliveryPriority.id)},
                 { LANRERIAControlNames.Logistic_DispatchMode , LANRERIAConvert.ToString(DispatchMode)},
                 { LANRERIAControlNames.Logistic_Distance , LANRERIAConvert.ToString(Distance)},
                 { LANRERIAControlNames.Logistic_DocumentThrough , DocumentThrough},
                 { LANRERIAControlNames.Logistic_EwayBillDate , EWayBillDate},
                 { LANRERIAControlNames.Logistic_EwayBillNo , EWayBillNo},
-                { LANRERIAControlNames.Logistic_LicenseNo , LANRERIAConvert.ToString(ExportLicense)},
-                { LANRERIAControlNames.Logistic_MarineInsuranceNo , LANRERIAConvert.ToString(MarineInsurance)},
+                { LANRERIAControlNames.Logistic_LicenseNo , LANRERIAConvert.ToString(ExportLicense.id)},
+                { LANRERIAControlNames.Logistic_MarineInsuranceNo , LANRERIAConvert.ToString(MarineInsurance.id)},
                 { LANRERIAControlNames.Logistic_PortOfDistance , PortOfDischarge},
                 { LANRERIAControlNames.Logistic_PortOfLoading , PortOfLoading},
                 { LANRERIAControlNames.Logistic_TotalGrossWeight , LANRERIAConvert.ToString(TotalGrossWt)},
                 { LANRERIAControlNames.Logistic_TotalNetWeight , LANRERIAConvert.ToString(TotalNetWeight)},
                 { LANRERIAControlNames.Logistic_TransportAmount , LANRERIAConvert.ToString(TransportationAmount)},
-                { LANRERIAControlNames.Logistic_Transpoter , LANRERIAConvert.ToString(Transporter)},
-                { LANRERIAControlNames.Logistic_VehicalCategory , LANRERIAConvert.ToString(VehicleCategory)},
-                { LANRERIAControlNames.Logistic_VehicleEntryNo , LANRERIAConvert.ToString(TelrerexVehicleEntry)},
+                { LANRERIAControlNames.Logistic_Transpoter , LANRERIAConvert.ToString(Transporter.id)},
+                { LANRERIAControlNames.Logistic_VehicalCategory , LANRERIAConvert.ToString(VehicleCategory.id)},
+                { LANRERIAControlNames.Logistic_VehicleEntryNo , LANRERIAConvert.ToString(TelrerexVehicleEntry.id)},
                 { LANRERIAControlNames.Logistic_VehicleNo , Vehicle},
                 { LANRERIAControlNames.Logistic_VolumeWeight , LANRERIAConvert.ToString(VolumeWeight)}
             };

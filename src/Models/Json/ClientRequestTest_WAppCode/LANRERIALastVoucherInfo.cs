@@ -1,4 +1,3 @@
-using DevExpress.Data;
 using System.Runtime.Serialization;
 
 namespace ObmeNia

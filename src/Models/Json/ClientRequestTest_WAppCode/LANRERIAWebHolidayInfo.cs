@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DevExpress.Data;
 using System.Runtime.Serialization;
 
 namespace ObmeNia

@@ -7,7 +7,7 @@ namespace ObmeNia
     public class FCAWebCounterMasterInfo : TORLANIAWebClass
     {
         [DataMember]
-        public FCAWebMasterCommonInfo       CommonInfo;
+        public LANRERIAWebMasterCommonInfo       CommonInfo;
         [DataMember]
         public IDName                       Store;
         [DataMember]
@@ -17,19 +17,19 @@ namespace ObmeNia
         [DataMember]
         public string                       WarehouseIDs;                                                   
         [DataMember]
-        public List<FCACounterPreferences>  PrefrencesList;
+        public List<LANRERIACounterPreferences>  PrefrencesList;
         [DataMember]
-        public List<FCAWebCounterTenderDetailInfo> TenderDetail;
+        public List<LANRERIAWebCounterTenderDetailInfo> TenderDetail;
         [DataMember]
         public IDName                               DefaultCustomer;
         [DataMember]
         public IDName                               DefaultBrand;
         [DataMember]
-        public FCACounterCollectionBy               CollectionBy;
+        public LANRERIACounterCollectionBy               CollectionBy;
         [DataMember]
         public IDName                               Party;
         [DataMember]
-        public FCACounterSalesman                   Salesman;
+        public LANRERIACounterSalesman                   Salesman;
         [DataMember]
         public string                               FootFallStartTime;
         [DataMember]
@@ -37,30 +37,30 @@ namespace ObmeNia
         [DataMember]
         public int                                  LookupLength;
         [DataMember]
-        public FCACounterExchange                   Exchange;
+        public LANRERIACounterExchange                   Exchange;
         [DataMember]
         public double                               MaxDiscount;
         [DataMember]
         public int                                  PrintCopies;
         [DataMember]
-        public FCACounterPrintFormat                PrintFormat;                                                
+        public LANRERIACounterPrintFormat                PrintFormat;                                                
 
         public FCAWebCounterMasterInfo()
             : base()
         {
-            this.CommonInfo         = new FCAWebMasterCommonInfo();
+            this.CommonInfo         = new LANRERIAWebMasterCommonInfo();
             this.Store              = new IDName();
             this.Division           = new IDName();
             this.DefaultCustomer    = new IDName();
             this.DefaultBrand       = new IDName();
             this.Party              = new IDName();
-            this.PrefrencesList     = new List<FCACounterPreferences>();
-            this.TenderDetail       = new List<FCAWebCounterTenderDetailInfo>();
+            this.PrefrencesList     = new List<LANRERIACounterPreferences>();
+            this.TenderDetail       = new List<LANRERIAWebCounterTenderDetailInfo>();
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
-            Dictionary<FCAControlNames, string> controlVals = null;
+            Dictionary<LANRERIAControlNames, string> controlVals = null;
 
             return controlVals;
         }
@@ -69,7 +69,7 @@ namespace ObmeNia
         {
             if (this.CommonInfo == null)
             {
-                this.CommonInfo = new FCAWebMasterCommonInfo();
+                this.CommonInfo = new LANRERIAWebMasterCommonInfo();
             }
             this.CommonInfo.SetDefaultValuesAndCleanData();
             
@@ -95,32 +95,32 @@ namespace ObmeNia
             }
             if (this.PrefrencesList == null)
             {
-                this.PrefrencesList = new List<FCACounterPreferences>();
+                this.PrefrencesList = new List<LANRERIACounterPreferences>();
             }
             if (this.TenderDetail == null)
             {
-                this.TenderDetail = new List<FCAWebCounterTenderDetailInfo>();
+                this.TenderDetail = new List<LANRERIAWebCounterTenderDetailInfo>();
             }
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
             if (string.IsNullOrWhiteSpace(this.CommonInfo.Name))
             {
-                return new FCAServiceRetObject(FCAServiceError.Error, "Name cannot be left blank", FCASubErrorCode.NameBlank);
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Name cannot be left blank", LANRERIASubErrorCode.NameBlank);
             }
 
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
 
-        public FCAInputFor_GetMasterNumber InputFor_GetMasterNumber()
+        public LANRERIAInputFor_GetMasterNumber InputFor_GetMasterNumber()
         {
             return this.CommonInfo.InputFor_GetMasterNumber();
         }
 
-        public FCAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+        public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
         {
-            FCAWebVoucherAuthorizationInfo retObj = new FCAWebVoucherAuthorizationInfo(this.CommonInfo);
+            LANRERIAWebVoucherAuthorizationInfo retObj = new LANRERIAWebVoucherAuthorizationInfo(this.CommonInfo);
 
             retObj.Department.id    = "";
             retObj.Project.id       = "";

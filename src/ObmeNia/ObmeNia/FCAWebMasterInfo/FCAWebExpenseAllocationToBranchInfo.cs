@@ -30,9 +30,9 @@ namespace ObmeNia
             this.LedgerDetail   = new List<FCAWebExpenseAllocationToBranch_LedgerDetail>();
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
-            Dictionary<FCAControlNames, string> controlVals = null;
+            Dictionary<LANRERIAControlNames, string> controlVals = null;
 
             return controlVals;
         }
@@ -57,26 +57,26 @@ namespace ObmeNia
             }
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            if (!FCAValidateData.IsValidGUID(this.Branch.id))
+            if (!LANRERIAValidateData.IsValidGUID(this.Branch.id))
             {
-                return new FCAServiceRetObject(FCAServiceError.Error, "Please select Branch");
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Please select Branch");
             }
             
             if(string.IsNullOrWhiteSpace(this.LedgerIDs))
             {
-                return new FCAServiceRetObject(FCAServiceError.Error, "Please select atleast one Ledger");
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Please select atleast one Ledger");
             }
 
             if (this.LedgerDetail == null || this.LedgerDetail.Count <= 0)
             {
-                return new FCAServiceRetObject(FCAServiceError.Error, "There should be atleast one Ledger in Grid");
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "There should be atleast one Ledger in Grid");
             }
 
             if (this.BranchDetail == null || this.BranchDetail.Count <= 0)
             {
-                return new FCAServiceRetObject(FCAServiceError.Error, "There should be atleast one Branch in Grid");
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "There should be atleast one Branch in Grid");
             }
 
             //Check if Sum of Branch % is 100
@@ -88,7 +88,7 @@ namespace ObmeNia
 
             if(total_branch_percent != 100)
             {
-                return new FCAServiceRetObject(FCAServiceError.Error, "Branchwise allocation should be 100% only");
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Branchwise allocation should be 100% only");
             }
 
             //Check if some amount is present in Ledger Grid
@@ -101,10 +101,10 @@ namespace ObmeNia
 
             if (total_ledger_amount <= 0)
             {
-                return new FCAServiceRetObject(FCAServiceError.Error, "Please Enter Amount to Adjust");
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Please Enter Amount to Adjust");
             }
 
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
     }
 }

@@ -21,9 +21,9 @@ namespace ObmeNia
             
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
-            Dictionary<FCAControlNames, string> controlVals = null;
+            Dictionary<LANRERIAControlNames, string> controlVals = null;
 
             return controlVals;
         }
@@ -33,9 +33,9 @@ namespace ObmeNia
            
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
     }
 }

@@ -14,19 +14,19 @@ namespace ObmeNia
         [DataMember]
         public double           Adjust;
         [DataMember]
-        public FCAWebAttributes Attribute;
+        public LANRERIAWebAttributes Attribute;
         
         public FCAWebExpenseAllocationToBranch_LedgerDetail()
             : base()
         {
             this.Ledger     = new IDName();
             this.SubLedger  = new IDName();
-            this.Attribute  = new FCAWebAttributes();
+            this.Attribute  = new LANRERIAWebAttributes();
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
-            Dictionary<FCAControlNames, string> controlVals = null;
+            Dictionary<LANRERIAControlNames, string> controlVals = null;
 
             return controlVals;
         }
@@ -43,18 +43,18 @@ namespace ObmeNia
             }
             if (this.Attribute == null)
             {
-                this.Attribute = new FCAWebAttributes();
+                this.Attribute = new LANRERIAWebAttributes();
             }
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            if (!FCAValidateData.IsValidGUID(this.Ledger.id))
+            if (!LANRERIAValidateData.IsValidGUID(this.Ledger.id))
             {
-                return new FCAServiceRetObject(FCAServiceError.Error, "Ledger cannot be left blank");
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Ledger cannot be left blank");
             }
            
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
     }
 }

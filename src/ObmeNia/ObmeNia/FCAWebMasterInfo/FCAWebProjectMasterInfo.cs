@@ -7,7 +7,7 @@ namespace ObmeNia
     public class FCAWebProjectMasterInfo : TORLANIAWebClass
     {
         [DataMember]
-        public FCAWebMasterCommonInfo   CommonInfo;
+        public LANRERIAWebMasterCommonInfo   CommonInfo;
         [DataMember]
         public string   ProjectDate;
         [DataMember]
@@ -68,16 +68,16 @@ namespace ObmeNia
         public FCAWebProjectMasterInfo()
             : base()
         {
-            this.CommonInfo             = new FCAWebMasterCommonInfo();
+            this.CommonInfo             = new LANRERIAWebMasterCommonInfo();
             this.ProjectGroup           = new IDName();
             this.Party                  = new IDName();
             this.SubParty               = new IDName();
             this.Currency               = new IDName();
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
-            Dictionary<FCAControlNames, string> controlVals = null;
+            Dictionary<LANRERIAControlNames, string> controlVals = null;
 
             return controlVals;
         }
@@ -86,7 +86,7 @@ namespace ObmeNia
         {
             if (this.CommonInfo == null)
             {
-                this.CommonInfo = new FCAWebMasterCommonInfo();
+                this.CommonInfo = new LANRERIAWebMasterCommonInfo();
             }
             this.CommonInfo.SetDefaultValuesAndCleanData();
 
@@ -108,24 +108,24 @@ namespace ObmeNia
             }
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
             if (string.IsNullOrWhiteSpace(this.CommonInfo.Name))
             {
-                return new FCAServiceRetObject(FCAServiceError.Error, "Name cannot be left blank", FCASubErrorCode.NameBlank);
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Name cannot be left blank", LANRERIASubErrorCode.NameBlank);
             }
 
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
 
-        public FCAInputFor_GetMasterNumber InputFor_GetMasterNumber()
+        public LANRERIAInputFor_GetMasterNumber InputFor_GetMasterNumber()
         {
             return this.CommonInfo.InputFor_GetMasterNumber();
         }
 
-        public FCAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+        public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
         {
-            FCAWebVoucherAuthorizationInfo retObj = new FCAWebVoucherAuthorizationInfo(this.CommonInfo);
+            LANRERIAWebVoucherAuthorizationInfo retObj = new LANRERIAWebVoucherAuthorizationInfo(this.CommonInfo);
 
             retObj.Department.id    = "";
             retObj.Project.id       = "";

@@ -7,7 +7,7 @@ namespace ObmeNia
     public class FCAWebTenderTypeMasterInfo : TORLANIAWebClass
     {
         [DataMember]
-        public FCATenderType                    TenderType;
+        public LANRERIATenderType                    TenderType;
         [DataMember]
         public IDName                           PostingGL1;
         [DataMember]
@@ -25,20 +25,20 @@ namespace ObmeNia
         [DataMember]
         public bool                             PineLabVerification;
         [DataMember]
-        public FCATenderFinanceOption           FinanceOption;
+        public LANRERIATenderFinanceOption           FinanceOption;
         [DataMember]
         public double                           AllowedDbdPer;
         [DataMember]
         public IDName                           DBDItem;
         [DataMember]
-        public FCATenderReconciliationLevel     ReconciliationLevel;
+        public LANRERIATenderReconciliationLevel     ReconciliationLevel;
         [DataMember]
-        public FCAWebMasterCommonInfo           CommonInfo;
+        public LANRERIAWebMasterCommonInfo           CommonInfo;
 
         public FCAWebTenderTypeMasterInfo()
             : base()
         {
-            this.CommonInfo   = new FCAWebMasterCommonInfo();
+            this.CommonInfo   = new LANRERIAWebMasterCommonInfo();
             this.PostingGL1   = new IDName();
             this.PostingSL1   = new IDName();
             this.PostingGL2   = new IDName();
@@ -48,9 +48,9 @@ namespace ObmeNia
             this.DBDItem      = new IDName();
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
-            Dictionary<FCAControlNames, string> controlVals = null;
+            Dictionary<LANRERIAControlNames, string> controlVals = null;
 
             return controlVals;
         }
@@ -59,7 +59,7 @@ namespace ObmeNia
         {
             if (this.CommonInfo == null)
             {
-                this.CommonInfo = new FCAWebMasterCommonInfo();
+                this.CommonInfo = new LANRERIAWebMasterCommonInfo();
             }
             this.CommonInfo.SetDefaultValuesAndCleanData();
 
@@ -93,24 +93,24 @@ namespace ObmeNia
             }
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
             if (string.IsNullOrWhiteSpace(this.CommonInfo.Name))
             {
-                return new FCAServiceRetObject(FCAServiceError.Error, "Name cannot be left blank", FCASubErrorCode.NameBlank);
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Name cannot be left blank", LANRERIASubErrorCode.NameBlank);
             }
 
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
 
-        public FCAInputFor_GetMasterNumber InputFor_GetMasterNumber()
+        public LANRERIAInputFor_GetMasterNumber InputFor_GetMasterNumber()
         {
             return this.CommonInfo.InputFor_GetMasterNumber();
         }
 
-        public FCAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+        public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
         {
-            FCAWebVoucherAuthorizationInfo retObj = new FCAWebVoucherAuthorizationInfo(this.CommonInfo);
+            LANRERIAWebVoucherAuthorizationInfo retObj = new LANRERIAWebVoucherAuthorizationInfo(this.CommonInfo);
 
             retObj.Department.id = "";
             retObj.Project.id = "";

@@ -32,15 +32,15 @@ namespace ObmeNia
         {
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
             return null;
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            FCAServiceRetObject f = new FCAServiceRetObject(FCAServiceError.Error, "Error");
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            LANRERIAServiceRetObject f = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
         #endregion
     }
@@ -49,7 +49,7 @@ namespace ObmeNia
     public class FCAWebExportBRCInfo : TORLANIAWebClass
     {
         [DataMember]
-        public FCAWebTransactionCommonInfo CommonInfo;
+        public LANRERIAWebTransactionCommonInfo CommonInfo;
 
         [DataMember]
         public string CompanyName;
@@ -109,7 +109,7 @@ namespace ObmeNia
         {
             this.Bank = new IDName();
             this.Buyer = new IDName();
-            this.CommonInfo = new FCAWebTransactionCommonInfo();
+            this.CommonInfo = new LANRERIAWebTransactionCommonInfo();
             this.Detail = new List<FCAWebExportBRCDetail>();
         }
 
@@ -119,7 +119,7 @@ namespace ObmeNia
         {
             if (this.CommonInfo == null)
             {
-                this.CommonInfo = new FCAWebTransactionCommonInfo();
+                this.CommonInfo = new LANRERIAWebTransactionCommonInfo();
             }
 
             this.CommonInfo.SetDefaultValuesAndCleanData();
@@ -145,19 +145,19 @@ namespace ObmeNia
             }
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
-            Dictionary<FCAControlNames, string> d = new Dictionary<FCAControlNames, string>();
-            FCAConvert.AppendControlDictionary(d, this.CommonInfo.GetControlValues());
+            Dictionary<LANRERIAControlNames, string> d = new Dictionary<LANRERIAControlNames, string>();
+            LANRERIAConvert.AppendControlDictionary(d, this.CommonInfo.GetControlValues());
             return d;
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            FCAServiceRetObject f = new FCAServiceRetObject(FCAServiceError.Error, "Error");
+            LANRERIAServiceRetObject f = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
 
             f = this.CommonInfo.IsValid(master_type);
-            if (f.ReturnCode != FCAServiceError.Success)
+            if (f.ReturnCode != LANRERIAServiceError.Success)
             {
                 return f;
             }
@@ -167,24 +167,24 @@ namespace ObmeNia
                 f = dr.IsValid(master_type);
 
                 // Error in the detail
-                if (f.ReturnCode != FCAServiceError.Success)
+                if (f.ReturnCode != LANRERIAServiceError.Success)
                 {
                     return f;
                 }
             }
 
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
         #endregion
 
-        public FCAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
+        public LANRERIAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
         {
-            return new FCAInputFor_GetVoucherNumber(this.CommonInfo);
+            return new LANRERIAInputFor_GetVoucherNumber(this.CommonInfo);
         }
 
-        public FCAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+        public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
         {
-            return new FCAWebVoucherAuthorizationInfo(this.CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 };
+            return new LANRERIAWebVoucherAuthorizationInfo(this.CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 };
         }
     }
 }

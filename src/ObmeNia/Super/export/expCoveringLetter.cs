@@ -7,7 +7,7 @@ namespace ObmeNia
     public class FCAWebExportCoveringLetter : TORLANIAWebClass
     {
         [DataMember]
-        public FCAWebTransactionCommonInfo CommonInfo;
+        public LANRERIAWebTransactionCommonInfo CommonInfo;
 
         [DataMember]
         public string InvoiceNo;
@@ -49,7 +49,7 @@ namespace ObmeNia
         {
             this.BankName = new IDName();
             this.BuyerName = new IDName();
-            this.CommonInfo = new FCAWebTransactionCommonInfo();
+            this.CommonInfo = new LANRERIAWebTransactionCommonInfo();
         }
 
         #region TORLANIAWebClass Members
@@ -58,46 +58,46 @@ namespace ObmeNia
         {
             if (this.CommonInfo == null)
             {
-                this.CommonInfo = new FCAWebTransactionCommonInfo();
+                this.CommonInfo = new LANRERIAWebTransactionCommonInfo();
             }
 
             this.CommonInfo.SetDefaultValuesAndCleanData();
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
-            Dictionary<FCAControlNames, string> d = new Dictionary<FCAControlNames, string>();
-            FCAConvert.AppendControlDictionary(d, this.CommonInfo.GetControlValues());
+            Dictionary<LANRERIAControlNames, string> d = new Dictionary<LANRERIAControlNames, string>();
+            LANRERIAConvert.AppendControlDictionary(d, this.CommonInfo.GetControlValues());
             return d;
         }
         #endregion
 
-        public FCAInputFor_GetVoucherException InputFor_GetVoucherException()
+        public LANRERIAInputFor_GetVoucherException InputFor_GetVoucherException()
         {
-            return new FCAInputFor_GetVoucherException(this.CommonInfo);
+            return new LANRERIAInputFor_GetVoucherException(this.CommonInfo);
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            FCAServiceRetObject f = new FCAServiceRetObject(FCAServiceError.Error, "Error");
+            LANRERIAServiceRetObject f = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
 
             f = this.CommonInfo.IsValid(master_type);
-            if (f.ReturnCode != FCAServiceError.Success)
+            if (f.ReturnCode != LANRERIAServiceError.Success)
             {
                 return f;
             }
 
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
 
-        public FCAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
+        public LANRERIAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
         {
-            return new FCAInputFor_GetVoucherNumber(this.CommonInfo);
+            return new LANRERIAInputFor_GetVoucherNumber(this.CommonInfo);
         }
 
-        public FCAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+        public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
         {
-            return new FCAWebVoucherAuthorizationInfo(this.CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 };
+            return new LANRERIAWebVoucherAuthorizationInfo(this.CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 };
         }
     }
 }

@@ -8,7 +8,7 @@ namespace ObmeNia
     public class FCAWebExportIndividualDispatchDetail : TORLANIAWebClass
     {
         [DataMember]
-        public FCAWebTransactionCommonInfo CommonInfo;
+        public LANRERIAWebTransactionCommonInfo CommonInfo;
 
         [DataMember]
         public IDName InvNo;
@@ -99,7 +99,7 @@ namespace ObmeNia
 
         public FCAWebExportIndividualDispatchDetail()
         {
-            this.CommonInfo = new FCAWebTransactionCommonInfo();
+            this.CommonInfo = new LANRERIAWebTransactionCommonInfo();
             this.InvNo = new IDName();
         }
 
@@ -109,26 +109,26 @@ namespace ObmeNia
         {
             if (this.CommonInfo == null)
             {
-                this.CommonInfo = new FCAWebTransactionCommonInfo();
+                this.CommonInfo = new LANRERIAWebTransactionCommonInfo();
             }
 
             this.CommonInfo.SetDefaultValuesAndCleanData();
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
             return null;
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            FCAServiceRetObject f = new FCAServiceRetObject(FCAServiceError.Error, "Error");
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            LANRERIAServiceRetObject f = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
 
-        public FCAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+        public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
         {
-            return new FCAWebVoucherAuthorizationInfo(this.CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 };
+            return new LANRERIAWebVoucherAuthorizationInfo(this.CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 };
         }
         #endregion
     }

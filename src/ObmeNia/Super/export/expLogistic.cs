@@ -50,15 +50,15 @@ namespace ObmeNia
         {
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
             return null;
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            FCAServiceRetObject f = new FCAServiceRetObject(FCAServiceError.Error, "Error");
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            LANRERIAServiceRetObject f = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
         #endregion
     }
@@ -69,7 +69,7 @@ namespace ObmeNia
     public class FCAWebExportLogisticExpense : TORLANIAWebClass
     {
         [DataMember]
-        public FCAWebTransactionCommonInfo CommonInfo;
+        public LANRERIAWebTransactionCommonInfo CommonInfo;
 
         [DataMember]
         public IDName ShippingInstruction;
@@ -81,7 +81,7 @@ namespace ObmeNia
         {
             this.ShippingInstruction = new IDName();
             this.Detail = new List<FCAWebExportLogisticExpenseDetail>();
-            this.CommonInfo = new FCAWebTransactionCommonInfo();
+            this.CommonInfo = new LANRERIAWebTransactionCommonInfo();
         }
 
         #region TORLANIAWebClass Members
@@ -90,7 +90,7 @@ namespace ObmeNia
         {
             if (this.CommonInfo == null)
             {
-                this.CommonInfo = new FCAWebTransactionCommonInfo();
+                this.CommonInfo = new LANRERIAWebTransactionCommonInfo();
             }
 
             this.CommonInfo.SetDefaultValuesAndCleanData();
@@ -111,59 +111,59 @@ namespace ObmeNia
             }
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
-            Dictionary<FCAControlNames, string> d = new Dictionary<FCAControlNames, string>();
-            FCAConvert.AppendControlDictionary(d, this.CommonInfo.GetControlValues());
+            Dictionary<LANRERIAControlNames, string> d = new Dictionary<LANRERIAControlNames, string>();
+            LANRERIAConvert.AppendControlDictionary(d, this.CommonInfo.GetControlValues());
             return d;
         }
 
         #endregion
 
-        public FCAInputFor_UpdateTaxInfoAsPerGST InputFor_UpdateTaxInfoAsPerGST()
+        public LANRERIAInputFor_UpdateTaxInfoAsPerGST InputFor_UpdateTaxInfoAsPerGST()
         {
-            return new FCAInputFor_UpdateTaxInfoAsPerGST() { VDate = this.CommonInfo.VDate, BranchID = this.CommonInfo.Branch.id, VType = this.CommonInfo.VType };
+            return new LANRERIAInputFor_UpdateTaxInfoAsPerGST() { VDate = this.CommonInfo.VDate, BranchID = this.CommonInfo.Branch.id, VType = this.CommonInfo.VType };
         }
 
         #region TORLANIAWebClass Members
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            FCAServiceRetObject f = new FCAServiceRetObject(FCAServiceError.Error, "Error");
+            LANRERIAServiceRetObject f = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
 
             f = this.CommonInfo.IsValid(master_type);
-            if (f.ReturnCode != FCAServiceError.Success)
+            if (f.ReturnCode != LANRERIAServiceError.Success)
             {
                 return f;
             }
 
             if ((this.Detail == null) || (this.Detail.Count <= 0))
             {
-                return new FCAServiceRetObject(FCAServiceError.Error, "At least on Detail required");
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "At least on Detail required");
             }
 
             foreach (FCAWebExportLogisticExpenseDetail aa in this.Detail)
             {
                 f = aa.IsValid(master_type);
-                if (f.ReturnCode != FCAServiceError.Success)
+                if (f.ReturnCode != LANRERIAServiceError.Success)
                 {
                     return f;
                 }
             }
 
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
 
         #endregion
 
-        public FCAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
+        public LANRERIAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
         {
-            return new FCAInputFor_GetVoucherNumber(this.CommonInfo);
+            return new LANRERIAInputFor_GetVoucherNumber(this.CommonInfo);
         }
 
-        public FCAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+        public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
         {
-            return new FCAWebVoucherAuthorizationInfo(this.CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 };
+            return new LANRERIAWebVoucherAuthorizationInfo(this.CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 };
         }
     }
 }

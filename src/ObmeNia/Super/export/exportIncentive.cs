@@ -8,7 +8,7 @@ namespace ObmeNia
     public class FCAWebExportIncentive : TORLANIAWebClass
     {
         [DataMember]
-        public FCAWebTransactionCommonInfo CommonInfo;
+        public LANRERIAWebTransactionCommonInfo CommonInfo;
 
         [DataMember]
         public IDName InvoiceNo;
@@ -156,7 +156,7 @@ namespace ObmeNia
             this.InvoiceNo = new IDName();
             this.Buyer = new IDName();
             this.Detail = new List<FCAWebExportIncentiveDetail>();
-            this.CommonInfo = new FCAWebTransactionCommonInfo();
+            this.CommonInfo = new LANRERIAWebTransactionCommonInfo();
         }
 
         #region TORLANIAWebClass Members
@@ -165,54 +165,54 @@ namespace ObmeNia
         {
             if (this.CommonInfo == null)
             {
-                this.CommonInfo = new FCAWebTransactionCommonInfo();
+                this.CommonInfo = new LANRERIAWebTransactionCommonInfo();
             }
 
             this.CommonInfo.SetDefaultValuesAndCleanData();
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
-            Dictionary<FCAControlNames, string> d = new Dictionary<FCAControlNames, string>();
-            FCAConvert.AppendControlDictionary(d, this.CommonInfo.GetControlValues());
+            Dictionary<LANRERIAControlNames, string> d = new Dictionary<LANRERIAControlNames, string>();
+            LANRERIAConvert.AppendControlDictionary(d, this.CommonInfo.GetControlValues());
             return d;
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            FCAServiceRetObject f = new FCAServiceRetObject(FCAServiceError.Error, "Error");
+            LANRERIAServiceRetObject f = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
 
             f = this.CommonInfo.IsValid(master_type);
-            if (f.ReturnCode != FCAServiceError.Success)
+            if (f.ReturnCode != LANRERIAServiceError.Success)
             {
                 return f;
             }
 
             if ((this.Detail == null) || (this.Detail.Count <= 0))
             {
-                return new FCAServiceRetObject(FCAServiceError.Error, "Atleast one detail info required", FCASubErrorCode.DetailIsBlank);
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Atleast one detail info required", LANRERIASubErrorCode.DetailIsBlank);
             }
 
             foreach (FCAWebExportIncentiveDetail aa in this.Detail)
             {
                 f = aa.IsValid(master_type);
-                if (f.ReturnCode != FCAServiceError.Success)
+                if (f.ReturnCode != LANRERIAServiceError.Success)
                 {
                     return f;
                 }
             }
 
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
 
-        public FCAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
+        public LANRERIAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
         {
-            return new FCAInputFor_GetVoucherNumber(this.CommonInfo);
+            return new LANRERIAInputFor_GetVoucherNumber(this.CommonInfo);
         }
 
-        public FCAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+        public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
         {
-            return new FCAWebVoucherAuthorizationInfo(this.CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 };
+            return new LANRERIAWebVoucherAuthorizationInfo(this.CommonInfo) { Department = { id = "" }, Project = { id = "" }, Remark = "", currentLevel = 1 };
         }
 
         #endregion
@@ -254,15 +254,15 @@ namespace ObmeNia
         {
         }
 
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
             return null;
         }
 
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            FCAServiceRetObject f = new FCAServiceRetObject(FCAServiceError.Error, "Error");
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            LANRERIAServiceRetObject f = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
         #endregion
     }

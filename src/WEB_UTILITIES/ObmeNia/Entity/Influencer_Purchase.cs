@@ -27,16 +27,16 @@ namespace ObmeNia
 
         public LANRERIAServiceRetObject IsValid()
         {
-            if (LANRERIAValidateData.IsValidGUID(this.Influencer_id))
+            if (!LANRERIAValidateData.IsValidGUID(this.Influencer_id))
                 return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Invalid Influencer_id ", LANRERIASubErrorCode.Nothing);
-            if (LANRERIAValidateData.IsValidGUID(this.Stockist.id))
+            if (!LANRERIAValidateData.IsValidGUID(this.Stockist.id))
                 return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Invalid StockistID ", LANRERIASubErrorCode.Nothing);
             if (this.Detail == null || this.Detail.Count <= 0)
                 return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Atleast One Detail Info Require", LANRERIASubErrorCode.Atleast_One_Detail_Info_Require);
 
             foreach (Influencer_Purchase_Detail detail in Detail)
             {
-                if (LANRERIAValidateData.IsValidGUID(detail.Item.id))
+                if (!LANRERIAValidateData.IsValidGUID(detail.Item.id))
                     return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Invalid ItemID ", LANRERIASubErrorCode.Nothing);
                 if (detail.Qty <= 0)
                     return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Qty can not be zero", LANRERIASubErrorCode.Nothing);

@@ -16,7 +16,7 @@ namespace ObmeNia {
 
     #endregion Using Directives
 
-    public partial class FCAConvert : UriTypeConverter {
+    public partial class LANRERIAConvert : UriTypeConverter {
 
         #region Enum, Datatables
 
@@ -39,7 +39,7 @@ namespace ObmeNia {
                     }
                 }
 
-                var strName = FCAResourceUtility.GetStringValue(string.Empty, IName, "GridContextMenu");
+                var strName = LANRERIAResourceUtility.GetStringValue(string.Empty, IName, "GridContextMenu");
                 var intValue = Enum.Parse(enumType, IName).GetHashCode();
 
                 if (string.IsNullOrWhiteSpace(strName)) {
@@ -126,102 +126,102 @@ namespace ObmeNia {
 
         #endregion Common
 
-        public static FCADocMovement StockInOrOut(FCAMenuMaster EntryType) {
+        public static LANRERIADocMovement StockInOrOut(LANRERIAMenuMaster EntryType) {
             switch (EntryType) {
-                case FCAMenuMaster.Et_SalesReturn:
-                case FCAMenuMaster.Et_POSMaterialReceiptAtStore:
-                case FCAMenuMaster.Et_PurchaseGRN:
-                case FCAMenuMaster.Et_PurchaseInvoice:
-                case FCAMenuMaster.Et_InterBranchReceipt:
-                case FCAMenuMaster.Et_MaterialReceivedBackFromVendor:
-                case FCAMenuMaster.Et_ReceivedAfterReprocess:
-                case FCAMenuMaster.Et_ServiceReceiptNoteSRN:
-                case FCAMenuMaster.Et_ServiceInvoiceServiceIn:
-                case FCAMenuMaster.Et_MaterialReceipt:
-                case FCAMenuMaster.Et_ReceivedOnApproval:
-                case FCAMenuMaster.Et_ApprovalReceivedBack:
-                case FCAMenuMaster.Et_MaterialReceivedFromProductionFloor:
-                case FCAMenuMaster.Et_FinishReceivedFromProductionFloor:
-                case FCAMenuMaster.Et_InterDivisionReceipt:
-                case FCAMenuMaster.Et_RawMaterialReceivedFromCustomer:
-                case FCAMenuMaster.Et_ReceivedForReProcess:
-                case FCAMenuMaster.Et_AdminPur_ServiceReceiptNote:
-                case FCAMenuMaster.Et_AdminMaterialReceivedBack:
-                case FCAMenuMaster.Et_SampleReceipt:
-                case FCAMenuMaster.Et_OpeningAsset:
-                case FCAMenuMaster.Et_DOAReceiptFromCustomer:
-                case FCAMenuMaster.Et_PMMaterialReceivedBackFromSite:
-                case FCAMenuMaster.Et_DOAReceiptBackFromPrincipal:
-                case FCAMenuMaster.Et_MaterialReceiptFromStore:
-                case FCAMenuMaster.Et_PurchaseCreditNoteCumGRN:
-                case FCAMenuMaster.Et_GRNCumDispatch:
-                case FCAMenuMaster.Et_SalesReturnReceiptNote:
-                case FCAMenuMaster.Et_ServiceCreditNoteCumSRN:
-                case FCAMenuMaster.Et_MobPrdMaterialReceipt:
-                case FCAMenuMaster.Et_CRTextPreSRN:
-                case FCAMenuMaster.Et_ChmRMReceivedFromProductionFloor:
-                case FCAMenuMaster.Et_ChmFinishReceivedFromProductionFloor:
-                case FCAMenuMaster.Con_OpeningStock:
-                    return FCADocMovement.Inward;
+                case LANRERIAMenuMaster.Et_SalesReturn:
+                case LANRERIAMenuMaster.Et_POSMaterialReceiptAtStore:
+                case LANRERIAMenuMaster.Et_PurchaseGRN:
+                case LANRERIAMenuMaster.Et_PurchaseInvoice:
+                case LANRERIAMenuMaster.Et_InterBranchReceipt:
+                case LANRERIAMenuMaster.Et_MaterialReceivedBackFromVendor:
+                case LANRERIAMenuMaster.Et_ReceivedAfterReprocess:
+                case LANRERIAMenuMaster.Et_ServiceReceiptNoteSRN:
+                case LANRERIAMenuMaster.Et_ServiceInvoiceServiceIn:
+                case LANRERIAMenuMaster.Et_MaterialReceipt:
+                case LANRERIAMenuMaster.Et_ReceivedOnApproval:
+                case LANRERIAMenuMaster.Et_ApprovalReceivedBack:
+                case LANRERIAMenuMaster.Et_MaterialReceivedFromProductionFloor:
+                case LANRERIAMenuMaster.Et_FinishReceivedFromProductionFloor:
+                case LANRERIAMenuMaster.Et_InterDivisionReceipt:
+                case LANRERIAMenuMaster.Et_RawMaterialReceivedFromCustomer:
+                case LANRERIAMenuMaster.Et_ReceivedForReProcess:
+                case LANRERIAMenuMaster.Et_AdminPur_ServiceReceiptNote:
+                case LANRERIAMenuMaster.Et_AdminMaterialReceivedBack:
+                case LANRERIAMenuMaster.Et_SampleReceipt:
+                case LANRERIAMenuMaster.Et_OpeningAsset:
+                case LANRERIAMenuMaster.Et_DOAReceiptFromCustomer:
+                case LANRERIAMenuMaster.Et_PMMaterialReceivedBackFromSite:
+                case LANRERIAMenuMaster.Et_DOAReceiptBackFromPrincipal:
+                case LANRERIAMenuMaster.Et_MaterialReceiptFromStore:
+                case LANRERIAMenuMaster.Et_PurchaseCreditNoteCumGRN:
+                case LANRERIAMenuMaster.Et_GRNCumDispatch:
+                case LANRERIAMenuMaster.Et_SalesReturnReceiptNote:
+                case LANRERIAMenuMaster.Et_ServiceCreditNoteCumSRN:
+                case LANRERIAMenuMaster.Et_MobPrdMaterialReceipt:
+                case LANRERIAMenuMaster.Et_CRTextPreSRN:
+                case LANRERIAMenuMaster.Et_ChmRMReceivedFromProductionFloor:
+                case LANRERIAMenuMaster.Et_ChmFinishReceivedFromProductionFloor:
+                case LANRERIAMenuMaster.Con_OpeningStock:
+                    return LANRERIADocMovement.Inward;
 
-                case FCAMenuMaster.Et_SalesDispatchPackingList:
-                case FCAMenuMaster.Et_SalesInvoice:
-                case FCAMenuMaster.Et_SalesPOS_Billing:
-                case FCAMenuMaster.Et_POSMaterialIssueFromStore:
-                case FCAMenuMaster.Et_InterDivisionTransfer:
-                case FCAMenuMaster.Et_PurchaseRejectionDispatch:
-                case FCAMenuMaster.Et_PurchaseReturn:
-                case FCAMenuMaster.Et_InterBranchIssue:
-                case FCAMenuMaster.Et_InterBranchTransfer:
-                case FCAMenuMaster.Et_MaterialIssueToVendor:
-                case FCAMenuMaster.Et_IssueForReProcess:
-                case FCAMenuMaster.Et_ServiceReceiptRejectionDispatch:
-                case FCAMenuMaster.Et_MaterialIssue:
-                case FCAMenuMaster.Et_ApprovalReturnBack:
-                case FCAMenuMaster.Et_IssueForApproval:
-                case FCAMenuMaster.Et_SalesAsset:
-                case FCAMenuMaster.Et_InterDivisionIssue:
-                case FCAMenuMaster.Et_RMReturnBackToCustomer:
-                case FCAMenuMaster.Et_IssueAfterReprocess:
-                case FCAMenuMaster.Et_ServiceIssueNoteSIN:
-                case FCAMenuMaster.Et_ServiceInvoiceServiceOut:
-                case FCAMenuMaster.Et_AdminMaterialIssue:
-                case FCAMenuMaster.Et_SampleIssue:
-                case FCAMenuMaster.Et_InventoryToAsset:
-                case FCAMenuMaster.Et_DOAIssueBackToCustomer:
-                case FCAMenuMaster.Et_MaterialIssueToProductionFloor:
-                case FCAMenuMaster.Et_PMMaterialIssueAtSite:
-                case FCAMenuMaster.Et_DOAIssueToPrincipal:
-                case FCAMenuMaster.Et_MaterialIssue_Repair:
-                case FCAMenuMaster.Et_MaterialConsumption_Repair:
-                case FCAMenuMaster.Et_ServiceInvoice_Repair:
-                case FCAMenuMaster.Et_AnnualMaintenanceContractRenewal_Repair:
-                case FCAMenuMaster.Et_MaterialIssueAtStore:
-                case FCAMenuMaster.Et_ConsignmentSalesConfirmation:
-                case FCAMenuMaster.Et_CartonRePacking:
-                case FCAMenuMaster.Et_MobPrdIssueToKittingArea:
-                case FCAMenuMaster.Et_MobPrdIssueToWIP:
-                case FCAMenuMaster.Et_MobPrdChildPartTransferToTRC:
-                case FCAMenuMaster.Et_MobPrdIssueFromTRC:
-                case FCAMenuMaster.Et_PackingAdvice:
-                case FCAMenuMaster.Et_GarSneakerRMIssue:
-                case FCAMenuMaster.Et_ChmRMIssueToProductionFloor:
-                case FCAMenuMaster.Et_PurchaseGRNReturn:
-                case FCAMenuMaster.Et_LCOMaterialIssueToLCO:
-                case FCAMenuMaster.Et_LCOMaterialIssueToCustomer:
-                case FCAMenuMaster.Et_LCOMaterialIssueToVendor:
-                    return FCADocMovement.Outward;
+                case LANRERIAMenuMaster.Et_SalesDispatchPackingList:
+                case LANRERIAMenuMaster.Et_SalesInvoice:
+                case LANRERIAMenuMaster.Et_SalesPOS_Billing:
+                case LANRERIAMenuMaster.Et_POSMaterialIssueFromStore:
+                case LANRERIAMenuMaster.Et_InterDivisionTransfer:
+                case LANRERIAMenuMaster.Et_PurchaseRejectionDispatch:
+                case LANRERIAMenuMaster.Et_PurchaseReturn:
+                case LANRERIAMenuMaster.Et_InterBranchIssue:
+                case LANRERIAMenuMaster.Et_InterBranchTransfer:
+                case LANRERIAMenuMaster.Et_MaterialIssueToVendor:
+                case LANRERIAMenuMaster.Et_IssueForReProcess:
+                case LANRERIAMenuMaster.Et_ServiceReceiptRejectionDispatch:
+                case LANRERIAMenuMaster.Et_MaterialIssue:
+                case LANRERIAMenuMaster.Et_ApprovalReturnBack:
+                case LANRERIAMenuMaster.Et_IssueForApproval:
+                case LANRERIAMenuMaster.Et_SalesAsset:
+                case LANRERIAMenuMaster.Et_InterDivisionIssue:
+                case LANRERIAMenuMaster.Et_RMReturnBackToCustomer:
+                case LANRERIAMenuMaster.Et_IssueAfterReprocess:
+                case LANRERIAMenuMaster.Et_ServiceIssueNoteSIN:
+                case LANRERIAMenuMaster.Et_ServiceInvoiceServiceOut:
+                case LANRERIAMenuMaster.Et_AdminMaterialIssue:
+                case LANRERIAMenuMaster.Et_SampleIssue:
+                case LANRERIAMenuMaster.Et_InventoryToAsset:
+                case LANRERIAMenuMaster.Et_DOAIssueBackToCustomer:
+                case LANRERIAMenuMaster.Et_MaterialIssueToProductionFloor:
+                case LANRERIAMenuMaster.Et_PMMaterialIssueAtSite:
+                case LANRERIAMenuMaster.Et_DOAIssueToPrincipal:
+                case LANRERIAMenuMaster.Et_MaterialIssue_Repair:
+                case LANRERIAMenuMaster.Et_MaterialConsumption_Repair:
+                case LANRERIAMenuMaster.Et_ServiceInvoice_Repair:
+                case LANRERIAMenuMaster.Et_AnnualMaintenanceContractRenewal_Repair:
+                case LANRERIAMenuMaster.Et_MaterialIssueAtStore:
+                case LANRERIAMenuMaster.Et_ConsignmentSalesConfirmation:
+                case LANRERIAMenuMaster.Et_CartonRePacking:
+                case LANRERIAMenuMaster.Et_MobPrdIssueToKittingArea:
+                case LANRERIAMenuMaster.Et_MobPrdIssueToWIP:
+                case LANRERIAMenuMaster.Et_MobPrdChildPartTransferToTRC:
+                case LANRERIAMenuMaster.Et_MobPrdIssueFromTRC:
+                case LANRERIAMenuMaster.Et_PackingAdvice:
+                case LANRERIAMenuMaster.Et_GarSneakerRMIssue:
+                case LANRERIAMenuMaster.Et_ChmRMIssueToProductionFloor:
+                case LANRERIAMenuMaster.Et_PurchaseGRNReturn:
+                case LANRERIAMenuMaster.Et_LCOMaterialIssueToLCO:
+                case LANRERIAMenuMaster.Et_LCOMaterialIssueToCustomer:
+                case LANRERIAMenuMaster.Et_LCOMaterialIssueToVendor:
+                    return LANRERIADocMovement.Outward;
 
-                case FCAMenuMaster.Et_PhysicalStockTaking:
-                case FCAMenuMaster.Et_StockAdjustment:
-                case FCAMenuMaster.Et_VendorStockAdjustment:
-                case FCAMenuMaster.Et_BOMBasedProduction:
-                case FCAMenuMaster.Et_BOMBasedDisAssembling:
-                case FCAMenuMaster.Et_CustomerStockAdjustment:
-                    return FCADocMovement.Both;
+                case LANRERIAMenuMaster.Et_PhysicalStockTaking:
+                case LANRERIAMenuMaster.Et_StockAdjustment:
+                case LANRERIAMenuMaster.Et_VendorStockAdjustment:
+                case LANRERIAMenuMaster.Et_BOMBasedProduction:
+                case LANRERIAMenuMaster.Et_BOMBasedDisAssembling:
+                case LANRERIAMenuMaster.Et_CustomerStockAdjustment:
+                    return LANRERIADocMovement.Both;
 
                 default:
-                    return FCADocMovement.None;
+                    return LANRERIADocMovement.None;
             }
         }
         public static double ToBaseCurrency(double Amount, double ConvRate) {
@@ -231,7 +231,7 @@ namespace ObmeNia {
                 ConvRate = 1;
             }
 
-            return ToFCARound(ToDouble(Amount) * ConvRate, DECIMAL_PLACE);
+            return ToLANRERIARound(ToDouble(Amount) * ConvRate, DECIMAL_PLACE);
         }
 
         public static double ToTransCurrency(double Amount, double ConvRate, Guid curID) {
@@ -241,11 +241,11 @@ namespace ObmeNia {
                 ConvRate = 1;
             }
 
-            return ToFCARound(ToDouble(Amount) / ConvRate, DECIMAL_PLACE);
+            return ToLANRERIARound(ToDouble(Amount) / ConvRate, DECIMAL_PLACE);
         }
 
-        public static double ToRate(FCAItemRateDecimal ItemRateDecimal, double Amount, double ConvRate, Guid curID) {
-            if (ItemRateDecimal == FCAItemRateDecimal.TransactionCurrency) {
+        public static double ToRate(LANRERIAItemRateDecimal ItemRateDecimal, double Amount, double ConvRate, Guid curID) {
+            if (ItemRateDecimal == LANRERIAItemRateDecimal.AsPerCurrency) {
                 return ToTransCurrency(Amount, ConvRate, curID);
             }
 
@@ -253,7 +253,7 @@ namespace ObmeNia {
                 ConvRate = 1;
             }
 
-            return ToFCARound(ToDouble(Amount) / ConvRate, ItemRateDecimal.GetHashCode());
+            return ToLANRERIARound(ToDouble(Amount) / ConvRate, ItemRateDecimal.GetHashCode());
         }
 
         public static CultureInfo GetIntegralCulture(NumberFormatInfo baseCurrencyFormatInfo) {
@@ -298,7 +298,7 @@ namespace ObmeNia {
                     throw new Exception(string.Format("Object of type {0} being casted to DateTime", date.GetType()));
                 }
             } catch (Exception ex) {
-                FCAMessageLogger.LogMessageException("FCAConvert.ToSerializeDate", ex);
+                LANRERIAMessageLogger.LogMessageException("FCAConvert.ToSerializeDate", ex);
                 return d;
             }
 
@@ -359,7 +359,7 @@ namespace ObmeNia {
                     obj = dcs.ReadObject(ms);
                 }
             } catch (Exception ex) {
-                FCAMessageLogger.LogMessageException("FCAConvert.JsonToClass", ex);
+                LANRERIAMessageLogger.LogMessageException("FCAConvert.JsonToClass", ex);
                 return null;
             }
 
@@ -416,7 +416,7 @@ namespace ObmeNia {
             return ToCurrencyFormat(Number, nfi, bAddCurrencySymbol);
         }
 
-        public static NumberFormatInfo GetNumberFormatInfo(FCAWebCurrencyMasterInfo curInfo) {
+        public static NumberFormatInfo GetNumberFormatInfo(LANRERIAWebCurrencyMasterInfo curInfo) {
             if (curInfo == null) {
                 return new NumberFormatInfo();
             }
@@ -430,7 +430,7 @@ namespace ObmeNia {
             };
         }
 
-        public static string ToCurrencyFormat(string Number, FCAWebCurrencyMasterInfo curInfo) {
+        public static string ToCurrencyFormat(string Number, LANRERIAWebCurrencyMasterInfo curInfo) {
             NumberFormatInfo nfi = GetNumberFormatInfo(curInfo);
             bool bAddCurrencySymbol = true;
 
@@ -487,77 +487,77 @@ namespace ObmeNia {
             return sValue;
         }
 
-        public static List<FCAItemMasterCategory> GetItemMasterCategoryForDocument(FCAMenuMaster entryType, string AllowedItemCategory) {
-            var CatToConsider = new List<FCAItemMasterCategory>();
+        public static List<LANRERIAItemMasterCategory> GetItemMasterCategoryForDocument(LANRERIAMenuMaster entryType, string AllowedItemCategory) {
+            var CatToConsider = new List<LANRERIAItemMasterCategory>();
 
-            if (entryType == FCAMenuMaster.Et_SalesAsset) {
+            if (entryType == LANRERIAMenuMaster.Et_SalesAsset) {
                 // allow all types of Assets
-                CatToConsider.Add(FCAItemMasterCategory.BusinessAsset);
-                CatToConsider.Add(FCAItemMasterCategory.AdminAsset);
+                CatToConsider.Add(LANRERIAItemMasterCategory.BusinessAsset);
+                CatToConsider.Add(LANRERIAItemMasterCategory.AdminAsset);
                 return CatToConsider;
             }
 
-            if (entryType == FCAMenuMaster.Et_GarSSneakerPackingMaterialRequirement) {
-                CatToConsider.Add(FCAItemMasterCategory.PackingMaterial);
+            if (entryType == LANRERIAMenuMaster.Et_GarSSneakerPackingMaterialRequirement) {
+                CatToConsider.Add(LANRERIAItemMasterCategory.PackingMaterial);
                 return CatToConsider;
             }
 
             if (string.IsNullOrWhiteSpace(AllowedItemCategory)) {
-                return new List<FCAItemMasterCategory>();
+                return new List<LANRERIAItemMasterCategory>();
             }
 
             string[] ItemCat = AllowedItemCategory.Split(";".ToCharArray());
 
             foreach (var category in ItemCat) {
-                switch ((FCAItemCategory)FCAConvert.ToInt32(category)) {
-                    case FCAItemCategory.FinishProduct:
-                        CatToConsider.Add(FCAItemMasterCategory.FinishProduct);
+                switch ((LANRERIAItemCategory)LANRERIAConvert.ToInt32(category)) {
+                    case LANRERIAItemCategory.FinishProduct:
+                        CatToConsider.Add(LANRERIAItemMasterCategory.FinishProduct);
                         break;
 
-                    case FCAItemCategory.BusinessArticleOtherThanFinish:
-                        CatToConsider.Add(FCAItemMasterCategory.CapitalGoods);
-                        CatToConsider.Add(FCAItemMasterCategory.PackingMaterial);
-                        CatToConsider.Add(FCAItemMasterCategory.RawMaterial);
-                        CatToConsider.Add(FCAItemMasterCategory.SemiFinish);
-                        CatToConsider.Add(FCAItemMasterCategory.Scrap);
-                        CatToConsider.Add(FCAItemMasterCategory.Stores_Spares);
-                        CatToConsider.Add(FCAItemMasterCategory.Trading);
-                        CatToConsider.Add(FCAItemMasterCategory.Wastage);
+                    case LANRERIAItemCategory.BusinessArticleOtherThanFinish:
+                        CatToConsider.Add(LANRERIAItemMasterCategory.CapitalGoods);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.PackingMaterial);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.RawMaterial);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.SemiFinish);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.Scrap);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.Stores_Spares);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.Trading);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.Wastage);
                         break;
 
-                    case FCAItemCategory.ServiceCustomer:
-                        CatToConsider.Add(FCAItemMasterCategory.ServiceCustomer);
-                        CatToConsider.Add(FCAItemMasterCategory.ServiceCommon);
+                    case LANRERIAItemCategory.ServiceCustomer:
+                        CatToConsider.Add(LANRERIAItemMasterCategory.ServiceCustomer);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.ServiceCommon);
                         break;
 
-                    case FCAItemCategory.ServiceVendor:
-                        CatToConsider.Add(FCAItemMasterCategory.ServiceVendor);
-                        CatToConsider.Add(FCAItemMasterCategory.ServiceCommon);
+                    case LANRERIAItemCategory.ServiceVendor:
+                        CatToConsider.Add(LANRERIAItemMasterCategory.ServiceVendor);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.ServiceCommon);
                         break;
 
-                    case FCAItemCategory.ServiceProduction:
-                        CatToConsider.Add(FCAItemMasterCategory.ServiceProduction);
-                        CatToConsider.Add(FCAItemMasterCategory.ServiceCommon);
+                    case LANRERIAItemCategory.ServiceProduction:
+                        CatToConsider.Add(LANRERIAItemMasterCategory.ServiceProduction);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.ServiceCommon);
                         break;
 
-                    case FCAItemCategory.BusinessAsset:
-                        CatToConsider.Add(FCAItemMasterCategory.BusinessAsset);
+                    case LANRERIAItemCategory.BusinessAsset:
+                        CatToConsider.Add(LANRERIAItemMasterCategory.BusinessAsset);
                         break;
 
-                    case FCAItemCategory.AdminArticles:
-                        CatToConsider.Add(FCAItemMasterCategory.AdminInventory);
-                        CatToConsider.Add(FCAItemMasterCategory.AdminNonInventory);
-                        CatToConsider.Add(FCAItemMasterCategory.AdminService);
-                        CatToConsider.Add(FCAItemMasterCategory.AdminNone);
+                    case LANRERIAItemCategory.AdminArticles:
+                        CatToConsider.Add(LANRERIAItemMasterCategory.AdminInventory);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.AdminNonInventory);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.AdminService);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.AdminNone);
                         break;
 
-                    case FCAItemCategory.AdminAsset:
-                        CatToConsider.Add(FCAItemMasterCategory.AdminAsset);
+                    case LANRERIAItemCategory.AdminAsset:
+                        CatToConsider.Add(LANRERIAItemMasterCategory.AdminAsset);
                         break;
 
-                    case FCAItemCategory.GiftVoucher:
-                        CatToConsider.Add(FCAItemMasterCategory.GiftVoucher);
-                        CatToConsider.Add(FCAItemMasterCategory.PrepaidCard);
+                    case LANRERIAItemCategory.GiftVoucher:
+                        CatToConsider.Add(LANRERIAItemMasterCategory.GiftVoucher);
+                        CatToConsider.Add(LANRERIAItemMasterCategory.PrepaidCard);
                         break;
                 }
             }
@@ -594,12 +594,12 @@ namespace ObmeNia {
                         d = DBMinimumDate;
                     }
                 } else if (date.GetType() == typeof(string)) {
-                    d = FCAConvert.ToDateTimeFromString(ToString(date));
+                    d = LANRERIAConvert.ToDateTimeFromString(ToString(date));
                 } else {
                     throw new Exception(string.Format("Object of type {0} being casted to DateTime", date.GetType()));
                 }
             } catch (Exception ex) {
-                FCAMessageLogger.LogMessageException("FCAConvert.ToDateTime", ex);
+                LANRERIAMessageLogger.LogMessageException("FCAConvert.ToDateTime", ex);
                 return d;
             }
 
@@ -621,47 +621,47 @@ namespace ObmeNia {
         }
 
         public static DateTime ToDateTimeFromString(string strDate) {
-            FCAConvert.TempLog("ToDateTimeFromString: Input: " + strDate);
+            LANRERIAConvert.TempLog("ToDateTimeFromString: Input: " + strDate);
             DateTime sd = DBMinimumDate;
 
             if (string.IsNullOrWhiteSpace(strDate)) {
-                FCAConvert.TempLog("ToDateTimeFromString: Output: NULL 1");
+                LANRERIAConvert.TempLog("ToDateTimeFromString: Output: NULL 1");
                 return sd;
             }
 
             if (strDate.Contains("-") && strDate.Length == 19) {
                 string[] ss = strDate.Split("-".ToCharArray());
 
-                if (FCAConvert.ToInt32(ss[0]) >= 1000) {
-                    string LeftPart = FCAConvert.LeftString(strDate, 10);
+                if (LANRERIAConvert.ToInt32(ss[0]) >= 1000) {
+                    string LeftPart = LANRERIAConvert.LeftString(strDate, 10);
                     string[] DateParts = LeftPart.Split("-".ToCharArray());
-                    int y = FCAConvert.ToInt32(DateParts[0]);
-                    int m = FCAConvert.ToInt32(DateParts[1]);
-                    int d = FCAConvert.ToInt32(DateParts[2]);
+                    int y = LANRERIAConvert.ToInt32(DateParts[0]);
+                    int m = LANRERIAConvert.ToInt32(DateParts[1]);
+                    int d = LANRERIAConvert.ToInt32(DateParts[2]);
 
-                    string RightPart = FCAConvert.RightString(strDate, 8);
+                    string RightPart = LANRERIAConvert.RightString(strDate, 8);
                     string[] TimeParts = RightPart.Split(":".ToCharArray());
-                    int hh = FCAConvert.ToInt32(TimeParts[0]);
-                    int mm = FCAConvert.ToInt32(TimeParts[1]);
-                    int ss1 = FCAConvert.ToInt32(TimeParts[2]);
+                    int hh = LANRERIAConvert.ToInt32(TimeParts[0]);
+                    int mm = LANRERIAConvert.ToInt32(TimeParts[1]);
+                    int ss1 = LANRERIAConvert.ToInt32(TimeParts[2]);
 
-                    FCAConvert.TempLog("ToDateTimeFromString: Output 1: y(" + y + "), m(" + m + "), d(" + d + "), h(" + hh + "), mi(" + mm + "), s(" + ss1 + ")");
+                    LANRERIAConvert.TempLog("ToDateTimeFromString: Output 1: y(" + y + "), m(" + m + "), d(" + d + "), h(" + hh + "), mi(" + mm + "), s(" + ss1 + ")");
                     return new DateTime(y, m, d, hh, mm, ss1);
                 }
             } else if (strDate.Contains("/") && strDate.Length == 19) {
-                string LeftPart = FCAConvert.LeftString(strDate, 10);
+                string LeftPart = LANRERIAConvert.LeftString(strDate, 10);
                 string[] DateParts = LeftPart.Split("/".ToCharArray());
-                int d = FCAConvert.ToInt32(DateParts[0]);
-                int m = FCAConvert.ToInt32(DateParts[1]);
-                int y = FCAConvert.ToInt32(DateParts[2]);
+                int d = LANRERIAConvert.ToInt32(DateParts[0]);
+                int m = LANRERIAConvert.ToInt32(DateParts[1]);
+                int y = LANRERIAConvert.ToInt32(DateParts[2]);
 
-                string RightPart = FCAConvert.RightString(strDate, 8);
+                string RightPart = LANRERIAConvert.RightString(strDate, 8);
                 string[] TimeParts = RightPart.Split(":".ToCharArray());
-                int hh = FCAConvert.ToInt32(TimeParts[0]);
-                int mm = FCAConvert.ToInt32(TimeParts[1]);
-                int ss1 = FCAConvert.ToInt32(TimeParts[2]);
+                int hh = LANRERIAConvert.ToInt32(TimeParts[0]);
+                int mm = LANRERIAConvert.ToInt32(TimeParts[1]);
+                int ss1 = LANRERIAConvert.ToInt32(TimeParts[2]);
 
-                FCAConvert.TempLog("ToDateTimeFromString: Output 3: y(" + y + "), m(" + m + "), d(" + d + "), h(" + hh + "), mi(" + mm + "), s(" + ss1 + ")");
+                LANRERIAConvert.TempLog("ToDateTimeFromString: Output 3: y(" + y + "), m(" + m + "), d(" + d + "), h(" + hh + "), mi(" + mm + "), s(" + ss1 + ")");
                 return new DateTime((y), (m), (d), (hh), (mm), (ss1));
             }
 
@@ -674,11 +674,11 @@ namespace ObmeNia {
 
             if (bOutput)
             {
-                FCAConvert.TempLog("ToDateTimeFromString: Output 2: y(" + sd.Year + "), m(" + sd.Month + "), d(" + sd.Day + "), h(" + sd.Hour + "), mi(" + sd.Minute + "), s(" + sd.Second + ")");
+                LANRERIAConvert.TempLog("ToDateTimeFromString: Output 2: y(" + sd.Year + "), m(" + sd.Month + "), d(" + sd.Day + "), h(" + sd.Hour + "), mi(" + sd.Minute + "), s(" + sd.Second + ")");
                 return sd;
             }
 
-            FCAConvert.TempLog("ToDateTimeFromString: Output: NULL 2");
+            LANRERIAConvert.TempLog("ToDateTimeFromString: Output: NULL 2");
             return DBMinimumDate;
         }
 
@@ -707,7 +707,7 @@ namespace ObmeNia {
                     return DBMinimumDate;
                 }
             } catch (Exception ex) {
-                FCAMessageLogger.LogMessageException("FCAConvert.ToDateTimeFrom_DDMMYYYY(" + strDate + ")", ex);
+                LANRERIAMessageLogger.LogMessageException("FCAConvert.ToDateTimeFrom_DDMMYYYY(" + strDate + ")", ex);
                 return DBMinimumDate;
             }
         }
@@ -738,7 +738,7 @@ namespace ObmeNia {
                     return new Font(strFontParts[0], 8);
                 }
             } catch (Exception ex) {
-                FCAMessageLogger.LogMessageException("FCAConvert.StringToFont", ex);
+                LANRERIAMessageLogger.LogMessageException("FCAConvert.StringToFont", ex);
                 return null;
             }
 
@@ -805,24 +805,24 @@ namespace ObmeNia {
 
         #region Voucher Related
 
-        public static FCADebitCreditMode GetVoucherDebitCreditMode(FCAMenuMaster VoucherType) {
+        public static LANRERIADebitCreditMode GetVoucherDebitCreditMode(LANRERIAMenuMaster VoucherType) {
             switch (VoucherType) {
-                case FCAMenuMaster.Et_BankReceipt:
-                case FCAMenuMaster.Et_CashReceipt:
-                    return FCADebitCreditMode.Cr;
+                case LANRERIAMenuMaster.Et_BankReceipt:
+                case LANRERIAMenuMaster.Et_CashReceipt:
+                    return LANRERIADebitCreditMode.Cr;
 
-                case FCAMenuMaster.Et_BankPayment:
-                case FCAMenuMaster.Et_CashPayment:
-                case FCAMenuMaster.Et_PDCIssued:
-                    return FCADebitCreditMode.Dr;
+                case LANRERIAMenuMaster.Et_BankPayment:
+                case LANRERIAMenuMaster.Et_CashPayment:
+                case LANRERIAMenuMaster.Et_PDCIssued:
+                    return LANRERIADebitCreditMode.Dr;
 
                 default:
                     int voucherCode = (int)VoucherType;
                     if (voucherCode == 15 || voucherCode == 16) {
-                        return FCADebitCreditMode.Dr;
+                        return LANRERIADebitCreditMode.Dr;
                     }
 
-                    return FCADebitCreditMode.Both;
+                    return LANRERIADebitCreditMode.Both;
             }
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Data.Common;
-using DevExpress.Data;
 using System.Data.SqlClient;
 
 namespace ObmeNia

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using WebInterface;
 using System.Web.Script.Serialization;
 namespace ObmeNia
 {

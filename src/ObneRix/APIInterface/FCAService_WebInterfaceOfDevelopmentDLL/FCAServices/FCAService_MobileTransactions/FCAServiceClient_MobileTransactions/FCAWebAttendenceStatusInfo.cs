@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using WebInterface;
 namespace ObmeNia
 {
     [DataContract()]

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using WebInterface;
 using System.Web.Script.Serialization;
 
 
@@ -13,7 +12,7 @@ namespace ObmeNia
     public class FCAWebMaterialAdjustmentInfo : TORLANIAWebClass
     {
         [DataMember()]
-        public FCAWebTransactionCommonInfo CommonInfo;
+        public LANRERIAWebTransactionCommonInfo CommonInfo;
         [DataMember()]
         public IDName Party;
         [DataMember()]
@@ -27,29 +26,29 @@ namespace ObmeNia
         [DataMember()]
         public IDName Godown;
         [DataMember()]
-        public FCAWebDocumentUDF DocumentUDF;
+        public LANRERIAWebDocumentUDF DocumentUDF;
         [DataMember()]
-        public FCAInventoryDocPostingGL DocumentPostingGL;
+        public LANRERIAInventoryDocPostingGL DocumentPostingGL;
         [DataMember()]
-        public FCAWebProductionInfo ProductionInfo;
+        public LANRERIAWebProductionInfo ProductionInfo;
         [DataMember()]
-        public List<FCAWebDocItemMaterialDetail> Detail;
+        public List<LANRERIAWebDocItemMaterialDetail> Detail;
         public FCAWebMaterialAdjustmentInfo()
         {
-            this.CommonInfo = new FCAWebTransactionCommonInfo();
+            this.CommonInfo = new LANRERIAWebTransactionCommonInfo();
             this.Party = new IDName();
             this.SubParty = new IDName();
             this.Currency = new IDName();
             this.Brand = new IDName();
             this.Godown = new IDName();
-            this.Detail = new List<FCAWebDocItemMaterialDetail>();
-            this.DocumentPostingGL = new FCAInventoryDocPostingGL();
-            this.ProductionInfo = new FCAWebProductionInfo();
-            this.DocumentUDF = new FCAWebDocumentUDF();
+            this.Detail = new List<LANRERIAWebDocItemMaterialDetail>();
+            this.DocumentPostingGL = new LANRERIAInventoryDocPostingGL();
+            this.ProductionInfo = new LANRERIAWebProductionInfo();
+            this.DocumentUDF = new LANRERIAWebDocumentUDF();
         }
         public void SetDefaultValuesAndCleanData()
         {
-            if (CommonInfo == null) { CommonInfo = new FCAWebTransactionCommonInfo(); }
+            if (CommonInfo == null) { CommonInfo = new LANRERIAWebTransactionCommonInfo(); }
             CommonInfo.SetDefaultValuesAndCleanData();
 
             //To avoid null reference exception at client EJ (Server & client class mapping issues)
@@ -63,52 +62,52 @@ namespace ObmeNia
                 Brand = new IDName();
             if (Godown == null)
                 Godown = new IDName();
-            if (DocumentUDF == null) { DocumentUDF = new FCAWebDocumentUDF(); }
+            if (DocumentUDF == null) { DocumentUDF = new LANRERIAWebDocumentUDF(); }
             DocumentUDF.SetDefaultValuesAndCleanData();
-            if (DocumentPostingGL == null) { DocumentPostingGL = new FCAInventoryDocPostingGL(); }
+            if (DocumentPostingGL == null) { DocumentPostingGL = new LANRERIAInventoryDocPostingGL(); }
             DocumentPostingGL.SetDefaultValuesAndCleanData();
-            if (ProductionInfo == null) { ProductionInfo = new FCAWebProductionInfo(); }
+            if (ProductionInfo == null) { ProductionInfo = new LANRERIAWebProductionInfo(); }
             ProductionInfo.SetDefaultValuesAndCleanData();
-            if (Detail == null) { Detail = new List<FCAWebDocItemMaterialDetail>(); }
-            foreach (FCAWebDocItemMaterialDetail item in Detail)
+            if (Detail == null) { Detail = new List<LANRERIAWebDocItemMaterialDetail>(); }
+            foreach (LANRERIAWebDocItemMaterialDetail item in Detail)
             {
                 item.SetDefaultValuesAndCleanData();
             }
         }
-        public string GetDefaultNarration(FCAWebNumberingConfig VoucherConfig, string DefaultNarrationConfig)
+        public string GetDefaultNarration(LANRERIAWebNumberingConfig VoucherConfig, string DefaultNarrationConfig)
         {
-            Dictionary<FCANarrationOption, string> DefaultNarrationComponent = new Dictionary<FCANarrationOption, string>();
-            DefaultNarrationComponent.Add(FCANarrationOption.txtCashBankLedger, "");
-            DefaultNarrationComponent.Add(FCANarrationOption.txtGodown, Godown.name);
-            DefaultNarrationComponent.Add(FCANarrationOption.txtParty, Party.name);
+            Dictionary<LANRERIANarrationOption, string> DefaultNarrationComponent = new Dictionary<LANRERIANarrationOption, string>();
+            DefaultNarrationComponent.Add(LANRERIANarrationOption.txtCashBankLedger, "");
+            DefaultNarrationComponent.Add(LANRERIANarrationOption.txtGodown, Godown.name);
+            DefaultNarrationComponent.Add(LANRERIANarrationOption.txtParty, Party.name);
             return CommonInfo.AddDefaultNarrationComponent(VoucherConfig, DefaultNarrationConfig, DefaultNarrationComponent);
         }
-        public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+        public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            FCAServiceRetObject Ret = new FCAServiceRetObject(FCAServiceError.Error, "Error");
+            LANRERIAServiceRetObject Ret = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
            
             Ret = CommonInfo.IsValid(master_type);
-            if (Ret.ReturnCode != FCAServiceError.Success)
+            if (Ret.ReturnCode != LANRERIAServiceError.Success)
                 return Ret;
 
             if (Detail == null || Detail.Count <= 0)
-                return new FCAServiceRetObject(FCAServiceError.Error, "Atleast one detail info required", FCASubErrorCode.DetailIsBlank);
-            foreach (FCAWebDocItemMaterialDetail detailitem in Detail)
+                return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Atleast one detail info required", LANRERIASubErrorCode.DetailIsBlank);
+            foreach (LANRERIAWebDocItemMaterialDetail detailitem in Detail)
             {
                 Ret = detailitem.IsValid(master_type);
-                if (Ret.ReturnCode != FCAServiceError.Success)
+                if (Ret.ReturnCode != LANRERIAServiceError.Success)
                     return Ret;
             }
-            return new FCAServiceRetObject(FCAServiceError.Success, "");
+            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
            
         }
-        public FCAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
+        public LANRERIAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
         {
-            return new FCAInputFor_GetVoucherNumber(CommonInfo);
+            return new LANRERIAInputFor_GetVoucherNumber(CommonInfo);
         }
-        public FCAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+        public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
         {
-            return new FCAWebVoucherAuthorizationInfo(CommonInfo)
+            return new LANRERIAWebVoucherAuthorizationInfo(CommonInfo)
             {
                 Party = { id = Party.id },
                 Godown = { id = Godown.id },
@@ -120,36 +119,36 @@ namespace ObmeNia
                 currentLevel = 1
             };
         }
-        public FCAInputFor_SaveInDocumentExtin InputFor_SaveInDocumentExtin()
+        public LANRERIAInputFor_SaveInDocumentExtin InputFor_SaveInDocumentExtin()
         {
-            FCAInputFor_SaveInDocumentExtin obj = new FCAInputFor_SaveInDocumentExtin();
+            LANRERIAInputFor_SaveInDocumentExtin obj = new LANRERIAInputFor_SaveInDocumentExtin();
 
             CommonInfo.SetValueForSaveInDocumentExtin(obj);
             obj.DocumentUDF = this.DocumentUDF;
 
             return obj;
         }
-        public FCAInputFor_SaveInLinkage InputFor_SaveInLinkage()
+        public LANRERIAInputFor_SaveInLinkage InputFor_SaveInLinkage()
         {
-            FCAInputFor_SaveInLinkage obj = new FCAInputFor_SaveInLinkage();
+            LANRERIAInputFor_SaveInLinkage obj = new LANRERIAInputFor_SaveInLinkage();
             obj.VID = this.CommonInfo.ID;
             obj.VType = this.CommonInfo.VType;
             obj.BranchID = this.CommonInfo.Branch.id;
             obj.DivisionID = this.CommonInfo.Division.id;
-            obj.ServiceInOutType = FCAServiceInOutType.MaterialConversion;
+            obj.ServiceInOutType = LANRERIAServiceInOutType.MaterialConversion;
             obj.VDate = CommonInfo.VDate;
-            obj.Detail = new List<FCAInputFor_SaveInLinkageDetail>();
-            foreach (FCAWebDocItemMaterialDetail item in this.Detail)
+            obj.Detail = new List<LANRERIAInputFor_SaveInLinkageDetail>();
+            foreach (LANRERIAWebDocItemMaterialDetail item in this.Detail)
             {
-                FCAInputFor_SaveInLinkageDetail detailinfo = new FCAInputFor_SaveInLinkageDetail();
+                LANRERIAInputFor_SaveInLinkageDetail detailinfo = new LANRERIAInputFor_SaveInLinkageDetail();
                 detailinfo.GetFromItem(item);
                 obj.Detail.Add(detailinfo);
             }
             return obj;
         }
-        public FCAInputFor_SaveInBatch InputFor_SaveInBatch()
+        public LANRERIAInputFor_SaveInBatch InputFor_SaveInBatch()
         {
-            FCAInputFor_SaveInBatch obj = new FCAInputFor_SaveInBatch();
+            LANRERIAInputFor_SaveInBatch obj = new LANRERIAInputFor_SaveInBatch();
             obj.VID = this.CommonInfo.ID;
             obj.VType = this.CommonInfo.VType;
             obj.BranchID = this.CommonInfo.Branch.id;
@@ -157,22 +156,22 @@ namespace ObmeNia
             obj.VDate = CommonInfo.VDate;
             obj.GodownID = this.Godown.id;
             obj.CombinedVNo = this.CommonInfo.VNo.CombineVoucherNumber;
-            obj.Detail = new List<FCAInputFor_SaveInBatchDetail>();
-            foreach (FCAWebDocItemMaterialDetail item in this.Detail)
+            obj.Detail = new List<LANRERIAInputFor_SaveInBatchDetail>();
+            foreach (LANRERIAWebDocItemMaterialDetail item in this.Detail)
             {
-                FCAInputFor_SaveInBatchDetail detailinfo = new FCAInputFor_SaveInBatchDetail();
+                LANRERIAInputFor_SaveInBatchDetail detailinfo = new LANRERIAInputFor_SaveInBatchDetail();
                 detailinfo.GetFromItem(item);
                 obj.Detail.Add(detailinfo);
             }
             return obj;
         }
-        public FCAInputFor_SaveInMultiDetail InputFor_SaveInMultiDetail()
+        public LANRERIAInputFor_SaveInMultiDetail InputFor_SaveInMultiDetail()
         {
-            FCAInputFor_SaveInMultiDetail obj = new FCAInputFor_SaveInMultiDetail(this.CommonInfo);
-            obj.lstDetail = new List<FCAInputFor_SaveInMultiDetail_ItemInfo>();
-            foreach (FCAWebDocItemMaterialDetail item in this.Detail)
+            LANRERIAInputFor_SaveInMultiDetail obj = new LANRERIAInputFor_SaveInMultiDetail(this.CommonInfo);
+            obj.lstDetail = new List<LANRERIAInputFor_SaveInMultiDetail_ItemInfo>();
+            foreach (LANRERIAWebDocItemMaterialDetail item in this.Detail)
             {
-                FCAInputFor_SaveInMultiDetail_ItemInfo detailinfo = new FCAInputFor_SaveInMultiDetail_ItemInfo();
+                LANRERIAInputFor_SaveInMultiDetail_ItemInfo detailinfo = new LANRERIAInputFor_SaveInMultiDetail_ItemInfo();
 
                 detailinfo.ID = item.ID;
                 detailinfo.ItemID = item.Item.id;
@@ -186,31 +185,31 @@ namespace ObmeNia
             }
             return obj;
         }
-        public FCAInputFor_SaveInDocumentDetailExtin InputFor_SaveInDocumentDetailExtin()
+        public LANRERIAInputFor_SaveInDocumentDetailExtin InputFor_SaveInDocumentDetailExtin()
         {
-            FCAInputFor_SaveInDocumentDetailExtin obj = new FCAInputFor_SaveInDocumentDetailExtin();
+            LANRERIAInputFor_SaveInDocumentDetailExtin obj = new LANRERIAInputFor_SaveInDocumentDetailExtin();
             obj.VID = this.CommonInfo.ID;
             obj.VType = this.CommonInfo.VType;
             obj.BranchID = this.CommonInfo.Branch.id;
             obj.DivisionID = this.CommonInfo.Division.id;
             obj.ConvRate = this.ConvRate;
 
-            obj.lstDetail = new List<FCAInputFor_SaveInDocumentDetailExtin_ItemInfo>();
-            foreach (FCAWebDocItemMaterialDetail item in this.Detail)
+            obj.lstDetail = new List<LANRERIAInputFor_SaveInDocumentDetailExtin_ItemInfo>();
+            foreach (LANRERIAWebDocItemMaterialDetail item in this.Detail)
             {
-                FCAInputFor_SaveInDocumentDetailExtin_ItemInfo detailinfo = new FCAInputFor_SaveInDocumentDetailExtin_ItemInfo();
+                LANRERIAInputFor_SaveInDocumentDetailExtin_ItemInfo detailinfo = new LANRERIAInputFor_SaveInDocumentDetailExtin_ItemInfo();
                 detailinfo.GetFromItem(item);
                 obj.lstDetail.Add(detailinfo);
             }
             return obj;
         }
-        public Dictionary<FCAControlNames, string> GetControlValues()
+        public Dictionary<LANRERIAControlNames, string> GetControlValues()
         {
             return this.CommonInfo.GetControlValues();
         }
-        public FCAInputFor_GetVoucherException InputFor_GetVoucherException()
+        public LANRERIAInputFor_GetVoucherException InputFor_GetVoucherException()
         {
-            return new FCAInputFor_GetVoucherException(CommonInfo)
+            return new LANRERIAInputFor_GetVoucherException(CommonInfo)
             {
                 PartyID = Party.id,
                 SubPartyID = SubParty.id,

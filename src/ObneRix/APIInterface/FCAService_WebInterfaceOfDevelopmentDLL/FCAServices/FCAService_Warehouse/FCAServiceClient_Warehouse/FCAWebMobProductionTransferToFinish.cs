@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using WebInterface;
 using System.Web.Script.Serialization;
 
 namespace ObmeNia
@@ -27,7 +26,7 @@ namespace ObmeNia
 	public class FCAWebMobProductionTransferToFinish : TORLANIAWebClass
 	{
 		[DataMember()]
-		public FCAWebTransactionCommonInfo CommonInfo;
+		public LANRERIAWebTransactionCommonInfo CommonInfo;
 		[DataMember()]
 		public IDName ProductionLineID;
 		[DataMember()]
@@ -45,11 +44,11 @@ namespace ObmeNia
 		[DataMember()]
 		public List<FCAWebMobProductionCartonDetail> CartonDetail;
 		[DataMember()]
-		public List<FCAWebBillOfMaterial> RMDetail;
+		public List<LANRERIAWebBillOfMaterial> RMDetail;
 
 		public FCAWebMobProductionTransferToFinish()
 		{
-			CommonInfo = new FCAWebTransactionCommonInfo();
+			CommonInfo = new LANRERIAWebTransactionCommonInfo();
 			ProductionLineID = new IDName();
 			ExecOrderID = new IDName();
 			ProdOrder = new IDName();
@@ -57,11 +56,11 @@ namespace ObmeNia
 			Godown = new IDName();
 			WIPGodown = new IDName();
             CartonDetail = new List<FCAWebMobProductionCartonDetail>();
-            RMDetail = new List<FCAWebBillOfMaterial>();
+            RMDetail = new List<LANRERIAWebBillOfMaterial>();
 		}
 		public void SetDefaultValuesAndCleanData()
 		{
-			if (CommonInfo == null) { CommonInfo = new FCAWebTransactionCommonInfo(); }
+			if (CommonInfo == null) { CommonInfo = new LANRERIAWebTransactionCommonInfo(); }
 			CommonInfo.SetDefaultValuesAndCleanData();
 
 			//To avoid null reference exception at client EJ (Server & client class mapping issues)
@@ -75,31 +74,31 @@ namespace ObmeNia
 				POItemID = new IDName();
 			if (Godown == null)
 				Godown = new IDName();
-			if (RMDetail == null) { RMDetail = new List<FCAWebBillOfMaterial>(); }
+			if (RMDetail == null) { RMDetail = new List<LANRERIAWebBillOfMaterial>(); }
 		}
-		public FCAServiceRetObject IsValid(FCAMenuMaster master_type)
+		public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
 		{
-			FCAServiceRetObject Ret = new FCAServiceRetObject(FCAServiceError.Error, "Error");
+			LANRERIAServiceRetObject Ret = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
 
 			Ret = CommonInfo.IsValid(master_type);
-			if (Ret.ReturnCode != FCAServiceError.Success)
+			if (Ret.ReturnCode != LANRERIAServiceError.Success)
 				return Ret;
 
 			if (CartonDetail == null || CartonDetail.Count <= 0)
-				return new FCAServiceRetObject(FCAServiceError.Error, "Atleast one detail info required in Carton Grid", FCASubErrorCode.DetailIsBlank);
+				return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Atleast one detail info required in Carton Grid", LANRERIASubErrorCode.DetailIsBlank);
 
 			if (RMDetail == null || RMDetail.Count <= 0)
-				return new FCAServiceRetObject(FCAServiceError.Error, "Atleast one detail info required in RM Grid", FCASubErrorCode.DetailIsBlank);
+				return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Atleast one detail info required in RM Grid", LANRERIASubErrorCode.DetailIsBlank);
 
-			return new FCAServiceRetObject(FCAServiceError.Success, "");
+			return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
 		}
-		public FCAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
+		public LANRERIAInputFor_GetVoucherNumber InputFor_GetVoucherNumber()
 		{
-			return new FCAInputFor_GetVoucherNumber(CommonInfo);
+			return new LANRERIAInputFor_GetVoucherNumber(CommonInfo);
 		}
-		public FCAInputFor_SaveTransportation InputFor_SaveTransportation()
+		public LANRERIAInputFor_SaveTransportation InputFor_SaveTransportation()
 		{
-			return new FCAInputFor_SaveTransportation()
+			return new LANRERIAInputFor_SaveTransportation()
 			{
 				CombineVoucherNumber = this.CommonInfo.VNo.CombineVoucherNumber,
 				VDate = this.CommonInfo.VDate,
@@ -110,9 +109,9 @@ namespace ObmeNia
 				IsStockUpdate = this.CommonInfo.VoucherProcessVariables.IsStockUpdate
 			};
 		}
-		public FCAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
+		public LANRERIAWebVoucherAuthorizationInfo InputFor_VoucherAuthorizationInfo()
 		{
-			return new FCAWebVoucherAuthorizationInfo(CommonInfo)
+			return new LANRERIAWebVoucherAuthorizationInfo(CommonInfo)
 			{
 				Godown = { id = Godown.id },
 				Department = { id = "" },
@@ -121,19 +120,19 @@ namespace ObmeNia
 				currentLevel = 1
 			};
 		}
-		public FCAInputFor_SaveInDocumentExtin InputFor_SaveInDocumentExtin()
+		public LANRERIAInputFor_SaveInDocumentExtin InputFor_SaveInDocumentExtin()
 		{
-			FCAInputFor_SaveInDocumentExtin obj = new FCAInputFor_SaveInDocumentExtin();
+			LANRERIAInputFor_SaveInDocumentExtin obj = new LANRERIAInputFor_SaveInDocumentExtin();
 			CommonInfo.SetValueForSaveInDocumentExtin(obj);
 			return obj;
 		}
-		public Dictionary<FCAControlNames, string> GetControlValues()
+		public Dictionary<LANRERIAControlNames, string> GetControlValues()
 		{
 			return this.CommonInfo.GetControlValues();
 		}
-		public FCAInputFor_GetVoucherException InputFor_GetVoucherException()
+		public LANRERIAInputFor_GetVoucherException InputFor_GetVoucherException()
 		{
-			return new FCAInputFor_GetVoucherException(CommonInfo);
+			return new LANRERIAInputFor_GetVoucherException(CommonInfo);
 		}
 	}
 }

@@ -1,0 +1,7 @@
+namespace ObmeNia
+{
+    public static class LANRERIAStringConstants
+    {
+        public const string SaveSucess = "Saved successfully";
+    }
+}

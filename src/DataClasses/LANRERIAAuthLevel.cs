@@ -1,0 +1,7 @@
+namespace ObmeNia
+{
+    public static class LANRERIAAuthLevel
+    {
+        public const int CreatedLevel = 1;
+    }
+}
