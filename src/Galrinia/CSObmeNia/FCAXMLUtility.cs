@@ -57,7 +57,7 @@ namespace ObmeNia
             }
             try
             {
-                XmlReader objReader = XmlReader.Create(filePath);
+                XmlReader objReader = XmlReader.Create(File.OpenRead(filePath), new XmlReaderSettings { CloseInput = true });
                 if (objReader != null)
                 {
                     XmlSerializer xsSave = new XmlSerializer(objType);

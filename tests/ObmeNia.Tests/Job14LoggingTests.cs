@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace ObmeNia.Tests
+{
+    public class Job14LoggingTests
+    {
+        private static string Logged(Action log, string marker, out EventLogEntryType type)
+        {
+            var seen = new BlockingCollection<Tuple<string, EventLogEntryType>>();
+            LANRERIAMessageLogger.NewLogMessageEvent handler = (m, t) => seen.Add(Tuple.Create(m, t));
+            LANRERIAMessageLogger.NewLogMessage += handler;
+            try
+            {
+                log();
+                Tuple<string, EventLogEntryType> entry;
+                while (seen.TryTake(out entry, 10000))
+                {
+                    if (entry.Item1.Contains(marker))
+                    {
+                        type = entry.Item2;
+                        return entry.Item1;
+                    }
+                }
+                throw new TimeoutException("no log message with " + marker);
+            }
+            finally
+            {
+                LANRERIAMessageLogger.NewLogMessage -= handler;
+            }
+        }
+
+        private static string TempFileWith(string name, string marker)
+        {
+            // The event is raised before the line is appended to the file.
+            string path = Path.GetTempPath() + name;
+            for (int i = 0; i < 100 && !(File.Exists(path) && File.ReadAllText(path).Contains(marker)); i++)
+                System.Threading.Thread.Sleep(50);
+            return File.ReadAllText(path);
+        }
+
+        [Fact]
+        public void LoggedMessageReachesTheEventAndTheTempFile()
+        {
+            string marker = Guid.NewGuid().ToString();
+            EventLogEntryType type;
+            string message = Logged(() => LANRERIAMessageLogger.LogMessage("GSTR3B.GetData", "uploaded " + marker, EventLogEntryType.Warning), marker, out type);
+            Assert.Equal(EventLogEntryType.Warning, type);
+            Assert.Contains("Warning : GSTR3B.GetData : uploaded " + marker, message);
+            Assert.Contains("uploaded " + marker, TempFileWith("LANRERIAIntegralError.txt", marker));
+
+            Logged(() => LANRERIAMessageLogger.LogMessage("Web", "from web " + marker, EventLogEntryType.Information, true), "from web " + marker, out type);
+            Assert.Contains("from web " + marker, TempFileWith("LANRERIAIntegralWebError.txt", marker));
+        }
+
+        [Fact]
+        public void MessageIdsAndExceptionsAreWorded()
+        {
+            EventLogEntryType type;
+            string byId = Logged(() => LANRERIAMessageLogger.LogMessageID("Job14", "MsgInvalidTime", EventLogEntryType.Error), "Invalid time", out type);
+            Assert.Contains("Job14 : Invalid time", byId);
+
+            string marker = Guid.NewGuid().ToString();
+            string error = Logged(() => LANRERIAMessageLogger.LogMessageException("Job14.Fail", new InvalidOperationException("broken " + marker)), marker, out type);
+            Assert.Equal(EventLogEntryType.Error, type);
+            Assert.Contains("Exception : broken " + marker, error);
+
+            LANRERIAMessageLogger.LogMessageException("Job14.Nothing", null);
+            LANRERIAMessageLogger.LogMessageException("Job14.Empty", new Exception(" "));
+        }
+    }
+}
