@@ -88,7 +88,7 @@ namespace ObmeNia.Tests
             Assert.Equal("Data does not exist with given criteria", ret.Message);
         }
 
-        private static DataTable TwoInvoices()
+        internal static DataTable TwoInvoices()
         {
             var dt = new DataTable();
             foreach (string c in new[] { "id", "location_gst_no", "location_name", "location_address_1", "location_address_2", "location_city_name", "location_pin", "location_state_code", "EWayBillNo", "EWayCancelDate", "gst_type", "vtype", "CombinedVNo", "vdate", "party_gst_no", "SubPartyID", "SubPartyType", "party_name", "party_address_1", "party_address_2", "Destination", "party_pin", "party_state_code", "subparty_state_code", "bill_amount", "PortOfLoading", "RefDocNo", "shipping_mode", "distance", "transporter_name", "transporter_id", "shipping_tracking_no", "shipping_date", "vehicle_no", "roundoff", "sequence", "exportItemPrintName", "exportHSN", "item_description", "item_name", "hsn_code", "qty", "unit_name", "taxable", "TCS", "cgst_tax_amount", "cgst_tax_rate", "sgst_tax_amount", "sgst_tax_rate", "igst_tax_amount", "igst_tax_rate", "cess_amount", "cess_rate", "TaxAmount" })
