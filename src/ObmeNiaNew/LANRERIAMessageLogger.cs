@@ -67,10 +67,13 @@ namespace ObmeNia
 
             try
             {
-                if (FromWeb)
-                    File.AppendAllText(Path.GetTempPath() + "LANRERIAIntegralWebError.txt", event_Log);
-                else
-                    File.AppendAllText(Path.GetTempPath() + "LANRERIAIntegralError.txt", event_Log);
+                lock (m_LockObject)
+                {
+                    if (FromWeb)
+                        File.AppendAllText(Path.GetTempPath() + "LANRERIAIntegralWebError.txt", event_Log);
+                    else
+                        File.AppendAllText(Path.GetTempPath() + "LANRERIAIntegralError.txt", event_Log);
+                }
             }
             catch
             {
