@@ -36,10 +36,18 @@ namespace ObmeNia.Tests
         private static string TempFileWith(string name, string marker)
         {
             // The event is raised before the line is appended to the file.
+            // Read without locking out the logger's append.
             string path = Path.GetTempPath() + name;
-            for (int i = 0; i < 100 && !(File.Exists(path) && File.ReadAllText(path).Contains(marker)); i++)
+            string text = string.Empty;
+            for (int i = 0; i < 100 && !text.Contains(marker); i++)
+            {
                 System.Threading.Thread.Sleep(50);
-            return File.ReadAllText(path);
+                using (var reader = new StreamReader(new FileStream(path, FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite)))
+                {
+                    text = reader.ReadToEnd();
+                }
+            }
+            return text;
         }
 
         [Fact]
