@@ -149,5 +149,19 @@ namespace ObmeNia.Tests
             Assert.Equal(LANRERIAMenuMaster.Mst_City, city.InputFor_GetMasterNumber().MasterType);
             Assert.Equal(LANRERIAMenuMaster.Mst_City, city.InputFor_VoucherAuthorizationInfo().DocType);
         }
+
+        [Fact]
+        public void TargetTemplateLevelsMustBeSetAndOfDifferentKinds()
+        {
+            var template = new LANRERIAWebTargetTemplate { Name = "Monthly sales", Level1 = LANRERIATargetComponentLevel.NotRequired };
+            Assert.Equal("Level 1 cannot be blank", template.IsValid(LANRERIAMenuMaster.None).Message);
+            template.Level1 = LANRERIATargetComponentLevel.Item;
+            template.Level2 = LANRERIATargetComponentLevel.ItemGroup;
+            Assert.Equal("Level 1 & 2 both are Item Related", template.IsValid(LANRERIAMenuMaster.None).Message);
+            template.Level2 = LANRERIATargetComponentLevel.Branch;
+            Assert.Equal(LANRERIAServiceError.Success, template.IsValid(LANRERIAMenuMaster.None).ReturnCode);
+            template.Name = "";
+            Assert.Equal(LANRERIASubErrorCode.NameBlank, template.IsValid(LANRERIAMenuMaster.None).ErrorCode);
+        }
     }
 }
