@@ -115,11 +115,13 @@ namespace AlignBooksStandIn
 
         private List<JObject> Records(string enterprise, string kind)
         {
-            if (!m_Store.ContainsKey(enterprise ?? ""))
-                m_Store[enterprise ?? ""] = new Dictionary<string, List<JObject>>();
-            if (!m_Store[enterprise ?? ""].ContainsKey(kind))
-                m_Store[enterprise ?? ""][kind] = new List<JObject>();
-            return m_Store[enterprise ?? ""][kind];
+            Dictionary<string, List<JObject>> kinds;
+            if (!m_Store.TryGetValue(enterprise ?? "", out kinds))
+                m_Store[enterprise ?? ""] = kinds = new Dictionary<string, List<JObject>>();
+            List<JObject> records;
+            if (!kinds.TryGetValue(kind, out records))
+                kinds[kind] = records = new List<JObject>();
+            return records;
         }
 
         private static JObject Result(int returnCode, string message, JToken data = null)
