@@ -71,6 +71,7 @@ namespace ObmeNia
                 LANRERIAInputFor_SaveInMultiDetail_ItemInfo
                     saveInMultiElement = new
                     LANRERIAInputFor_SaveInMultiDetail_ItemInfo();
+                saveInMultiElement.ID = item.ID;
                 saveInMultiElement.ItemID = item.Item.id;
                 saveInMultiElement.SubItemID = item.SubItem.id;
                 saveInMultiElement.UPCID = item.UPC.id;

@@ -117,7 +117,7 @@ namespace ObmeNia
                     {
                         billsObj.toGstin = "URP";
                     }
-                    if (!LANRERIAValidateData.IsValidGUID(drMaster["SubPartyID"]))
+                    if (LANRERIAValidateData.IsValidGUID(drMaster["SubPartyID"]))
                     {
                         if (LANRERIAConvert.ToInt32(drMaster["SubPartyType"]) == (int)LANRERIASubPartyType.Consignee)
                         {

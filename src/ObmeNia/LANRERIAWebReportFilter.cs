@@ -467,6 +467,7 @@ namespace ObmeNia
         public FCADataReportParameterInfo GetParamInfo(LANRERIADataReportParameterNameEnum NameEnum)
         {
             FCADataReportParameterInfo toReturn = new FCADataReportParameterInfo();
+            toReturn.Name = NameEnum;
             toReturn.Value = GetParamValue(NameEnum);
             if (!string.IsNullOrWhiteSpace(toReturn.Value))
             {

@@ -266,7 +266,7 @@ namespace AlignBooksStandIn
             if (unknown.Count > 0)
                 return Result(1, "Not found: " + string.Join(",", unknown));
             records.RemoveAll(r => numbers.Any(n => (string)n == (string)r["id"]));
-            return Result(0, "Cancelled " + numbers.Count(), new JArray(numbers));
+            return Result(0, "Cancelled " + numbers.Count(), numbers);
         }
 
         private static string Hash(string text)

@@ -188,6 +188,10 @@ namespace ObmeNia.Tests
             pcba.PCBAno = "PCBA-1";
             Assert.Equal(LANRERIAServiceError.Success, pcba.IsValid(LANRERIAMenuMaster.None).ReturnCode);
             Assert.Equal(pcba.CommonInfo.ID, pcba.InputFor_GetVoucherNumber().VID);
+            pcba.Detail.Add(new LANRERIAWebDocItemDetail { ID = "r1" });
+            pcba.Detail.Add(new LANRERIAWebDocItemDetail { ID = "r2" });
+            pcba.SetDefaultValuesAndCleanData();
+            Assert.Equal(new[] { "r1", "r2" }, pcba.InputFor_SaveInMultiDetail().lstDetail.ConvertAll(d => d.ID));
         }
     }
 }

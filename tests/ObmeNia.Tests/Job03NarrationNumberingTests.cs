@@ -25,6 +25,11 @@ namespace ObmeNia.Tests
             string narration = Invoice().GetDefaultNarration(new LANRERIAWebNumberingConfig(), "[vchControl]: [txtParty] via [txtSalesman] at [txtBranch]/[txtGodown] on [dtDate], ref [txtPartyRefNo] [dtReference]");
             Assert.Equal("SI/0315/26-27: Shree Textiles via Ravi at Surat/Main on 05/11/2026, ref PO-991 ", narration);
             Assert.Equal("", Invoice().GetDefaultNarration(new LANRERIAWebNumberingConfig(), null));
+
+            var production = new LANRERIAWebProductionInfo();
+            production.CommonInfo.ReferenceNo = "JOB-12";
+            production.SetDefaultValuesAndCleanData();
+            Assert.Equal("Batch JOB-12", production.GetDefaultNarration(new LANRERIAWebNumberingConfig(), "Batch [txtPartyRefNo][txtParty]"));
         }
 
         [Fact]

@@ -29,11 +29,16 @@ namespace ObmeNia.Tests
             Assert.Equal("2026-04-01", copy.FromDate);
 
             var parameters = new FCADataReportParameters();
-            party.Name = LANRERIADataReportParameterNameEnum.txtParty;
+            filter.DivisionIDs.id = "d1";
+            filter.BranchIDs.id = "b1";
             parameters.AddNewReportParameter(party);
             parameters.AddNewReportParameter(party);
-            Assert.Single(parameters.lstDataReportParameters);
+            parameters.AddNewReportParameter(filter.GetParamInfo(LANRERIADataReportParameterNameEnum.txtDivision));
+            parameters.AddNewReportParameter(filter.GetParamInfo(LANRERIADataReportParameterNameEnum.txtBranch));
+            Assert.Equal(3, parameters.lstDataReportParameters.Count);
             Assert.Equal("p1,p2,p3", parameters.GetParamValue(LANRERIADataReportParameterNameEnum.txtParty));
+            Assert.Equal("d1", parameters.GetParamValue(LANRERIADataReportParameterNameEnum.txtDivision));
+            Assert.Equal("b1", parameters.GetParamValue(LANRERIADataReportParameterNameEnum.txtBranch));
             parameters.SetParamValue(LANRERIADataReportParameterNameEnum.dtTo, "2027-03-31");
             Assert.Equal("2027-03-31", parameters.GetParamValue(LANRERIADataReportParameterNameEnum.dtTo));
             Assert.False(parameters.GetParamVisibility(LANRERIADataReportParameterNameEnum.dtTo));

@@ -68,8 +68,10 @@ namespace ObmeNia.Tests
         public void MessageIdsAndExceptionsAreWorded()
         {
             EventLogEntryType type;
-            string byId = Logged(() => LANRERIAMessageLogger.LogMessageID("Job14", "MsgInvalidTime", EventLogEntryType.Error), "Invalid time", out type);
-            Assert.Contains("Job14 : Invalid time", byId);
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            FCAXMLUtility.SaveObjectToFile(new FCADataReportParameters(), file);
+            string byId = Logged(() => FCAXMLUtility.ReadObjectFromFile(typeof(LANRERIASerialPortConfigurations), file), "File type", out type);
+            Assert.Contains("FCAXMLUtility.ReadObjectFromFile : File type and selected type are not the same", byId);
 
             string marker = Guid.NewGuid().ToString();
             string error = Logged(() => LANRERIAMessageLogger.LogMessageException("Job14.Fail", new InvalidOperationException("broken " + marker)), marker, out type);

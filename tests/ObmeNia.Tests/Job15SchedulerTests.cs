@@ -82,6 +82,8 @@ namespace ObmeNia.Tests
             Assert.Single(fixedDates);
             Assert.Equal(Day, fixedDates[0].ActualExecutionTime);
             Assert.Equal(new DateTime(2026, 10, 1), fixedDates[0].ReportPeriodFrom);
+            var may = new DateTime(2026, 5, 20);
+            Assert.Equal(YearFrom, LANRERIASchedulerDetail.GetSchedulerDetail(may, may, LANRERIASchedulerFrequencyTypeEnum.FixedDates, LANRERIASchedulerReportPeriodType.QTD, new List<DateTime> { may }, YearFrom, YearTo, may, 0, 0, new List<int>(), new List<int>())[0].ReportPeriodFrom);
 
             var forDays = LANRERIASchedulerDetail.GetSchedulerDetail(Day, Day, LANRERIASchedulerFrequencyTypeEnum.Daily, LANRERIASchedulerReportPeriodType.ForDays, at9, YearFrom, YearTo, Day, 2, 5, new List<int>(), new List<int>());
             Assert.Equal(new DateTime(2026, 12, 3, 9, 0, 0), forDays[0].ReportPeriodFrom);

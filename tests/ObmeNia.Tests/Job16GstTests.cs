@@ -143,7 +143,12 @@ namespace ObmeNia.Tests
         [Fact]
         public void EWayBillCarriesTypesStatesModeAndTaxSums()
         {
-            List<EWayBillUpload> bills = new EWayBillUploadMain(TwoInvoices(), null).billLists;
+            DataTable invoices = TwoInvoices();
+            // The inter-state invoice is shipped to a consignee in Gujarat.
+            invoices.Rows[2]["SubPartyID"] = Guid.NewGuid().ToString();
+            invoices.Rows[2]["SubPartyType"] = ((int)LANRERIASubPartyType.Consignee).ToString();
+            invoices.Rows[2]["subparty_state_code"] = "24";
+            List<EWayBillUpload> bills = new EWayBillUploadMain(invoices, null).billLists;
             Assert.Equal(2, bills.Count);
 
             EWayBillUpload intra = bills[0];
@@ -157,7 +162,7 @@ namespace ObmeNia.Tests
 
             EWayBillUpload inter = bills[1];
             Assert.Equal("URP", inter.toGstin);
-            Assert.Equal(27, inter.toStateCode);
+            Assert.Equal(new object[] { 2, 27, 24 }, new object[] { inter.transType, inter.toStateCode, inter.actToStateCode });
             Assert.Equal(3, inter.transMode);
             Assert.Equal(360, inter.igstValue);
             Assert.Equal(6109, inter.mainHsnCode);

@@ -88,7 +88,7 @@ namespace ObmeNia.Tests
             JArray bills = JArray.Parse(client.GSPGenerateEWayBill(ewayJson, "Shree Textiles", "", "ewb_user", "ewb_pass").JsonDataTable);
             Assert.Equal(new[] { "SI/0001", "SI/0002" }, new[] { (string)bills[0]["docNo"], (string)bills[1]["docNo"] });
             string first = (string)bills[0]["ewayBillNo"];
-            Assert.Equal(0, client.GSPCancelEWayBill(new List<string> { first }, "ewb_user", "ewb_pass").ReturnCode);
+            Assert.Equal("[\"" + first + "\"]", client.GSPCancelEWayBill(new List<string> { first }, "ewb_user", "ewb_pass").JsonDataTable);
             Assert.Equal(1, client.GSPCancelEWayBill(new List<string> { first }, "ewb_user", "ewb_pass").ReturnCode);
 
             var payments = new List<AbIntegrationICICIPaymentTransactionRequest>

@@ -227,14 +227,14 @@ namespace ObmeNia
                     do
                     {
 
-                        if (qtrTempDate.AddMonths(-3).AddDays(1) < schedulerInfo.ActualExecutionTime)
+                        if (qtrTempDate.AddDays(1).AddMonths(-3) < schedulerInfo.ActualExecutionTime)
                         {
-                            schedulerInfo.ReportPeriodFrom = qtrTempDate.AddMonths(-3).AddDays(1);
+                            schedulerInfo.ReportPeriodFrom = qtrTempDate.AddDays(1).AddMonths(-3);
                             break;
                         }
                         else
                         {
-                            qtrTempDate = qtrTempDate.AddMonths(-3);
+                            qtrTempDate = qtrTempDate.AddDays(1).AddMonths(-3).AddDays(-1);
                             i = i + 1;
                         }
                     }

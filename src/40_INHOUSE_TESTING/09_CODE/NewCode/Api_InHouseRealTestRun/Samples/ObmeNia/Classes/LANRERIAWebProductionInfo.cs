@@ -47,7 +47,6 @@ namespace ObmeNia
             Dictionary<LANRERIANarrationOption, string> DctComponentValue = new Dictionary<LANRERIANarrationOption, string>();
 
             DctComponentValue.Add(LANRERIANarrationOption.txtParty, "");
-            DctComponentValue.Add(LANRERIANarrationOption.txtPartyRefNo, "");
 
             return CommonInfo.AddDefaultNarrationComponent(VoucherConfig, DefaultNarrationConfig, DctComponentValue);
         }
