@@ -145,6 +145,7 @@ namespace ObmeNia
             if (Brand == null) Brand = new IDName();
             if (Godown == null) Godown = new IDName();
             if (OrderNo == null) OrderNo = new IDName();
+            if (LogisticInfo == null) LogisticInfo = new LANRERIAWebLogisticInfo();
         }
 
         public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
