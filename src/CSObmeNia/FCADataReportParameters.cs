@@ -73,6 +73,7 @@ namespace ObmeNia
                                                                                   LANRERIADataReportParamControlTypeEnum.NonControlParam,
                                                                                   LANRERIADataReportParamControlSubTypeEnum.String
                                                                                   ));
+                lstDataReportParameters.Add(m_dicParamNameInfo[paramName]);
             }
             if (m_dicParamNameInfo.ContainsKey(paramName))
             {
@@ -111,6 +112,7 @@ namespace ObmeNia
                 return;
             }
             lstDataReportParameters.Add(parameterInfo);
+            m_dicParamNameInfo = null;
         }
     }
 }
