@@ -256,7 +256,7 @@ namespace ObmeNia
 				VType = CommonInfo.VType,
 				BranchID = CommonInfo.Branch.id,
 				DivisionID = CommonInfo.Division.id,
-				ConvRate = ExpectedRevenue,
+				ConvRate = this.ConvRate,
 				lstDetail = new List<LANRERIAInputFor_SaveInDocumentDetailExtin_ItemInfo>()
 			};
 		}
