@@ -284,6 +284,7 @@ namespace ObmeNia
             mat.ItemSDAttributes = this.ItemSDAttributes;
             mat.MultiDetail = this.MultiDetail;          
             mat.OpeningBatchDetail = this.OpeningBatchDetail;
+            mat.ItemDetailCustomFields = this.ItemDetailCustomFields;
             mat.ItemUIProperty = this.ItemUIProperty.Clone();
             return mat;
         }
