@@ -113,7 +113,7 @@ namespace ObmeNia
 
                 using (MemoryStream ms = new MemoryStream())
                 {
-                    img.Save(ms, img.RawFormat);
+                    img.Save(ms, img.RawFormat.Guid == ImageFormat.MemoryBmp.Guid ? ImageFormat.Png : img.RawFormat);
                     return ms.ToArray();
                 }
             }
