@@ -75,7 +75,7 @@ namespace ObmeNia {
 
                 int k = 50;
 
-                while (sReturn.Contains(param)) {
+                while (k >= 0 && sReturn.Contains(param)) {
                     sReturn = sReturn.Replace(param + (k).ToString().Trim(), "");
                     k--;
                 }
@@ -96,7 +96,11 @@ namespace ObmeNia {
                 strField = string.Empty;
                 replacingValue = string.Empty;
                 startIndex = message.IndexOf('[');
-                endIndex = message.IndexOf(']');
+                endIndex = message.IndexOf(']', startIndex);
+
+                if (endIndex < 0) {
+                    break;
+                }
 
                 if (endIndex > startIndex) {
                     strField = message.Substring(startIndex + 1, endIndex - startIndex - 1);
@@ -461,6 +465,7 @@ namespace ObmeNia {
 
         public static string GetFormatedCurrency(double dblvalue, NumberFormatInfo numberFormatInfo, bool bIsHeader, bool bUseDebitCredit = false, bool bAddSpaceAfterCurrencySymbol = false, bool bAddSymbol = true, bool ShowSymbolInAllControls = false) {
             string sValue = string.Empty;
+            numberFormatInfo = (NumberFormatInfo)numberFormatInfo.Clone();
 
             if (bAddSpaceAfterCurrencySymbol) {
                 numberFormatInfo.CurrencySymbol = numberFormatInfo.CurrencySymbol + " ";
@@ -714,7 +719,7 @@ namespace ObmeNia {
 
         public static String FontToString(Font font) {
             string strReturn = string.Empty;
-            strReturn = font.FontFamily.Name + "," + font.Size + "," + font.Style.GetHashCode();
+            strReturn = font.FontFamily.Name + "," + font.Size.ToString(CultureInfo.InvariantCulture) + "," + font.Style.GetHashCode();
             return strReturn;
         }
 
@@ -731,9 +736,9 @@ namespace ObmeNia {
 
             try {
                 if (strFontParts.Length == 3) {
-                    return new Font(new FontFamily(strFontParts[0]), Tofloat(strFontParts[1]), (FontStyle)ToInt32(strFontParts[2]));
+                    return new Font(new FontFamily(strFontParts[0]), float.Parse(strFontParts[1], CultureInfo.InvariantCulture), (FontStyle)ToInt32(strFontParts[2]));
                 } else if (strFontParts.Length == 2) {
-                    return new Font(strFontParts[0], Tofloat(strFontParts[1]));
+                    return new Font(strFontParts[0], float.Parse(strFontParts[1], CultureInfo.InvariantCulture));
                 } else if (strFontParts.Length == 1) {
                     return new Font(strFontParts[0], 8);
                 }
