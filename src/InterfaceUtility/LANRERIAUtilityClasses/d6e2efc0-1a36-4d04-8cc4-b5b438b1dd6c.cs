@@ -1697,6 +1697,7 @@ namespace ObmeNia
 
             if (PostingInfo == null)
                 PostingInfo = new LANRERIAWebEmployeeMasterPostingInfo();
+            PostingInfo.SetDefaultValuesAndCleanData();
 
             if (LeaveDetail == null)
                 LeaveDetail = new List<LANRERIAWebEmployeeMasterLeaveDetail>();
