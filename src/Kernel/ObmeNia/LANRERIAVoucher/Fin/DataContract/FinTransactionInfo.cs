@@ -90,6 +90,10 @@ namespace ObmeNia
             {
                 double Debit = 0;
                 double Credit = 0;
+                if (CurDebitCredit != DebitCredit)
+                {
+                    _Amount = -_Amount;
+                }
                 if (DebitCredit == LANRERIADebitCreditMode.Dr)
                 {
                     Debit = CurAmount;
@@ -123,7 +127,7 @@ namespace ObmeNia
             if (LANRERIAConvert.ToLANRERIARound(_Amount, 3) != 0)
             {
                 _Amount = _Amount + Amount;
-                Amount = _Amount;
+                Amount = Math.Abs(_Amount);
                 if (_netamt != 0)
                 {
                     _ConvRate = Math.Abs((Math.Round(_Amount / _netamt, 5)));
