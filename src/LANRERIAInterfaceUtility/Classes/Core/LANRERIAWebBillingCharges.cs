@@ -586,7 +586,7 @@ namespace ObmeNia
             }
             else
             {
-                _CalculationAmount = (_CalculationAmount * 100 / ClaimedPercentage);
+                _CalculationAmount = ClaimedPercentage == 0 ? 0 : (_CalculationAmount * 100 / ClaimedPercentage);
                 AdvanceAmount = (_CalculationAmount * AdvancePercentage / 100);
             }
             if (SalesTaxCodeMappingBasedOn != LANRERIATaxMappingBasedOn.SHIPTO && GSTEffectiveFrom.Month == 7)
