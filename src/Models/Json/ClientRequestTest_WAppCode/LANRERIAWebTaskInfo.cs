@@ -53,11 +53,11 @@ namespace ObmeNia
             {
                 return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Description cannot be left blank", LANRERIASubErrorCode.Description_Cannot_Left_Blank);
             }
-            if (LANRERIAValidateData.IsValidGUID(AssignedTo.id))
+            if (!LANRERIAValidateData.IsValidGUID(AssignedTo.id))
             {
                 return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Assigned To cannot be left blank");
             }
-            if (LANRERIAValidateData.IsValidGUID(AssignedBy.id))
+            if (!LANRERIAValidateData.IsValidGUID(AssignedBy.id))
             {
                 return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Assigned By cannot be left blank");
             }
