@@ -86,7 +86,7 @@ namespace ObmeNia
                 return sro;
             }
 
-            if(this.ScanNow.Count <= 0 && this.AlreadyScanned.Count <= 0) return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "No Row To Save");
+            if((this.ScanNow == null || this.ScanNow.Count <= 0) && (this.AlreadyScanned == null || this.AlreadyScanned.Count <= 0)) return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "No Row To Save");
 
             return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
         }
