@@ -97,9 +97,8 @@ namespace ObmeNia
         {
             dynamic obj = new JObject();
             obj.is_new_mode = is_new_mode;
-            obj.item_information = "AB_CLASS_START" + JsonConvert.SerializeObject(item_information) + "AB_CLASS_END";
+            obj.item_information = new JRaw(JsonConvert.SerializeObject(item_information));
             var post = JsonConvert.SerializeObject(obj, Formatting.None).ToString();
-            post = post.Replace("\\", "").Replace("\"AB_CLASS_START", "").Replace("AB_CLASS_END\"", "");
             string res2 = postData(baseURL + "SaveUpdate_ItemFromLANRERIA", post);
             return LANRERIAConvert.JsonToClass(typeof(ABServiceRetObject), res2) as ABServiceRetObject;
         }
@@ -120,9 +119,8 @@ namespace ObmeNia
         public ABServiceRetObject SaveUpdate_SubItem(List<string> sub_item_list)
         {
             dynamic obj = new JObject();
-            obj.sub_item_list = "AB_CLASS_START" + JsonConvert.SerializeObject(sub_item_list) + "AB_CLASS_END";
+            obj.sub_item_list = new JRaw(JsonConvert.SerializeObject(sub_item_list));
             var post = JsonConvert.SerializeObject(obj, Formatting.None).ToString();
-            post = post.Replace("\\", "").Replace("\"AB_CLASS_START", "").Replace("AB_CLASS_END\"", "");
             string res2 = postData(baseURL + "SaveUpdate_SubItemFromLANRERIA", post);
             return LANRERIAConvert.JsonToClass(typeof(ABServiceRetObject), res2) as ABServiceRetObject;
         }
@@ -184,9 +182,8 @@ namespace ObmeNia
         {
             dynamic obj = new JObject();
             obj.is_new_mode = is_new_mode;
-            obj.invoice = "AB_CLASS_START" + JsonConvert.SerializeObject(invoice) + "AB_CLASS_END";
+            obj.invoice = new JRaw(JsonConvert.SerializeObject(invoice));
             var post = JsonConvert.SerializeObject(obj, Formatting.None).ToString();
-            post = post.Replace("\\", "").Replace("\"AB_CLASS_START", "").Replace("AB_CLASS_END\"", "");
             string res2 = postData(baseURL + "SaveUpdate_PurchaseBillFromLANRERIA", post, child_company_id);
             return LANRERIAConvert.JsonToClass(typeof(ABServiceRetObject), res2) as ABServiceRetObject;
         }
@@ -199,9 +196,8 @@ namespace ObmeNia
         public ABServiceRetObject UpdateOrderStatus(List<AbOrderStatus> status_list)
         {
             dynamic obj = new JObject();
-            obj.status_list = "AB_CLASS_START" + JsonConvert.SerializeObject(status_list) + "AB_CLASS_END";
+            obj.status_list = new JRaw(JsonConvert.SerializeObject(status_list));
             var post = JsonConvert.SerializeObject(obj, Formatting.None).ToString();
-            post = post.Replace("\\", "").Replace("\"AB_CLASS_START", "").Replace("AB_CLASS_END\"", "");
             string res2 = postData(baseURL + "UpdateOrderStatusFromLANRERIA", post);
             return LANRERIAConvert.JsonToClass(typeof(ABServiceRetObject), res2) as ABServiceRetObject;
         }
@@ -320,9 +316,8 @@ namespace ObmeNia
         public ABServiceRetObject ICICI_Payment_RegistrationRequest(AbIntegrationICICIPaymentRegistrationRequest info)
         {
             dynamic obj = new JObject();
-            obj.info = "AB_CLASS_START" + LANRERIAConvert.ClassToJson(info) + "AB_CLASS_END";
+            obj.info = new JRaw(LANRERIAConvert.ClassToJson(info));
             var post = JsonConvert.SerializeObject(obj, Formatting.None).ToString();
-            post = post.Replace("\\", "").Replace("\"AB_CLASS_START", "").Replace("AB_CLASS_END\"", "");
             string res2 = FCAhttppostdata.postData(baseURL + "ICICI_Payment_RegistrationRequest", post, PostType.ICICI_Payment_RegistrationRequest, "");
             return LANRERIAConvert.JsonToClass(typeof(ABServiceRetObject), res2) as ABServiceRetObject;
         }
@@ -335,9 +330,8 @@ namespace ObmeNia
         public ABServiceRetObject ICICI_Payment_RegistrationStatus(AbIntegrationICICIPaymentRegistrationRequest info)
         {
             dynamic obj = new JObject();
-            obj.info = "AB_CLASS_START" + LANRERIAConvert.ClassToJson(info) + "AB_CLASS_END";
+            obj.info = new JRaw(LANRERIAConvert.ClassToJson(info));
             var post = JsonConvert.SerializeObject(obj, Formatting.None).ToString();
-            post = post.Replace("\\", "").Replace("\"AB_CLASS_START", "").Replace("AB_CLASS_END\"", "");
             string res2 = FCAhttppostdata.postData(baseURL + "ICICI_Payment_RegistrationStatus", post, PostType.ICICI_Payment_RegistrationStatus, "");
             return LANRERIAConvert.JsonToClass(typeof(ABServiceRetObject), res2) as ABServiceRetObject;
         }
@@ -350,9 +344,8 @@ namespace ObmeNia
         public List<AbIntegrationICICIPaymentTransactionRequestResponse> ICICI_Payment_TransactionRequest(List<AbIntegrationICICIPaymentTransactionRequest> lstInfo)
         {
             dynamic obj = new JObject();
-            obj.lstInfo = "AB_CLASS_START" + LANRERIAConvert.ClassToJson(lstInfo) + "AB_CLASS_END";
+            obj.lstInfo = new JRaw(LANRERIAConvert.ClassToJson(lstInfo));
             var post = JsonConvert.SerializeObject(obj, Formatting.None).ToString();
-            post = post.Replace("\\", "").Replace("\"AB_CLASS_START", "").Replace("AB_CLASS_END\"", "");
             string res2 = FCAhttppostdata.postData(baseURL + "ICICI_Payment_TransactionRequest", post, PostType.ICICI_Payment_TransactionRequest, "");
             ABServiceRetObject retObj = LANRERIAConvert.JsonToClass(typeof(ABServiceRetObject), res2) as ABServiceRetObject;
             if (retObj != null)
@@ -375,9 +368,8 @@ namespace ObmeNia
         public AbIntegrationICICIPaymentTransactionRequestResponse ICICI_Payment_CreateOTPTransactionRequest(AbIntegrationICICIPaymentTransactionRequest info)
         {
             dynamic obj = new JObject();
-            obj.info = "AB_CLASS_START" + LANRERIAConvert.ClassToJson(info) + "AB_CLASS_END";
+            obj.info = new JRaw(LANRERIAConvert.ClassToJson(info));
             var post = JsonConvert.SerializeObject(obj, Formatting.None).ToString();
-            post = post.Replace("\\", "").Replace("\"AB_CLASS_START", "").Replace("AB_CLASS_END\"", "");
             string res2 = FCAhttppostdata.postData(baseURL + "ICICI_Payment_CreateOTPTransactionRequest", post, PostType.ICICI_Payment_CreateOTPTransactionRequest, "");
             ABServiceRetObject retObj = LANRERIAConvert.JsonToClass(typeof(ABServiceRetObject), res2) as ABServiceRetObject;
             if (retObj != null)
@@ -400,9 +392,8 @@ namespace ObmeNia
         public List<ABBankStatement> ICICI_Payment_GetStatement(AbIntegrationICICIPaymentGetStatement info)
         {
             dynamic obj = new JObject();
-            obj.info = "AB_CLASS_START" + LANRERIAConvert.ClassToJson(info) + "AB_CLASS_END";
+            obj.info = new JRaw(LANRERIAConvert.ClassToJson(info));
             var post = JsonConvert.SerializeObject(obj, Formatting.None).ToString();
-            post = post.Replace("\\", "").Replace("\"AB_CLASS_START", "").Replace("AB_CLASS_END\"", "");
             string res2 = FCAhttppostdata.postData(baseURL + "ICICI_Payment_GetStatement", post, PostType.ICICI_Payment_GetStatement, "");
             ABServiceRetObject retObj = LANRERIAConvert.JsonToClass(typeof(ABServiceRetObject), res2) as ABServiceRetObject;
             if (retObj != null)
@@ -426,9 +417,8 @@ namespace ObmeNia
         public List<AbIntegrationICICIPaymentTransactionStatusResponse> ICICI_Payment_TransactionStatus(List<AbIntegrationICICIPaymentTransactionRequest> lstInfo)
         {
             dynamic obj = new JObject();
-            obj.lstInfo = "AB_CLASS_START" + LANRERIAConvert.ClassToJson(lstInfo) + "AB_CLASS_END";
+            obj.lstInfo = new JRaw(LANRERIAConvert.ClassToJson(lstInfo));
             var post = JsonConvert.SerializeObject(obj, Formatting.None).ToString();
-            post = post.Replace("\\", "").Replace("\"AB_CLASS_START", "").Replace("AB_CLASS_END\"", "");
             string res2 = FCAhttppostdata.postData(baseURL + "ICICI_Payment_TransactionStatus", post, PostType.ICICI_Payment_TransactionStatus, "");
             ABServiceRetObject retObj = LANRERIAConvert.JsonToClass(typeof(ABServiceRetObject), res2) as ABServiceRetObject;
             if (retObj != null)
@@ -482,12 +472,11 @@ namespace ObmeNia
         public ABServiceRetObject GSPCancelEInvoiceForLANRERIA(List<string> lstEInvoice, string CancelReason, string lanreria_einv_user_name, string lanreria_einv_password)
         {
             dynamic obj = new JObject();
-            obj.lstEInvoice = "AB_CLASS_START" + Newtonsoft.Json.JsonConvert.SerializeObject(lstEInvoice) + "AB_CLASS_END";
+            obj.lstEInvoice = new JRaw(Newtonsoft.Json.JsonConvert.SerializeObject(lstEInvoice));
             obj.CancelReason = CancelReason;
             obj.lanreria_einv_user_name = lanreria_einv_user_name;
             obj.lanreria_einv_password = lanreria_einv_password;
             var post = JsonConvert.SerializeObject(obj, Formatting.None).ToString();
-            post = post.Replace("\\", "").Replace("\"AB_CLASS_START", "").Replace("AB_CLASS_END\"", "");
             string res2 = FCAhttppostdata.postData(baseURL + "GSPCancelEInvoiceForLANRERIA", post, PostType.eInvoice_alignBooks, "<APP_KEY>");
             return LANRERIAConvert.JsonToClass(typeof(ABServiceRetObject), res2) as ABServiceRetObject;
         }
@@ -524,11 +513,10 @@ namespace ObmeNia
         public ABServiceRetObject GSPCancelEWayBill(List<string> lstEWayBill, string lanreria_eway_user_name, string lanreria_eway_password)
         {
             dynamic obj = new JObject();
-            obj.lstEWayBill = "AB_CLASS_START" + JsonConvert.SerializeObject(lstEWayBill) + "AB_CLASS_END";
+            obj.lstEWayBill = new JRaw(JsonConvert.SerializeObject(lstEWayBill));
             obj.lanreria_eway_user_name = lanreria_eway_user_name;
             obj.lanreria_eway_password = lanreria_eway_password;
             var post = JsonConvert.SerializeObject(obj, Formatting.None).ToString();
-            post = post.Replace("\\", "").Replace("\"AB_CLASS_START", "").Replace("AB_CLASS_END\"", "");
             string res2 = FCAhttppostdata.postData(baseURL + "GSPCancelEWayBillForLANRERIA", post, PostType.eway_alignBooks, "<APP_KEY>");
             return LANRERIAConvert.JsonToClass(typeof(ABServiceRetObject), res2) as ABServiceRetObject;
         }
@@ -545,13 +533,13 @@ namespace ObmeNia
             Stream stream = null;
             try
             {
-                var encoding = new ASCIIEncoding();
+                var encoding = new UTF8Encoding(false);
                 byte[] data = encoding.GetBytes(dataString);
                 var request = (HttpWebRequest)WebRequest.Create(url);
                 request.Timeout = 12000000;
                 request.ContentType = "application/json";
                 request.Method = "POST";
-                request.ContentLength = dataString.Length;
+                request.ContentLength = data.Length;
                 if (url.Contains("SaveUpdate_ItemFromLANRERIA") || url.Contains("SaveUpdate_SubItemFromLANRERIA") || url.Contains("SaveUpdate_PurchaseBillFromLANRERIA") || url.Contains("UpdateOrderStatusFromLANRERIA"))
                 {
                     request.Headers.Add("username", m_AlignBookConfig.UserName);
