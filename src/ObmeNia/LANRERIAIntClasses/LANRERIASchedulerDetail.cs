@@ -163,6 +163,10 @@ namespace ObmeNia
                             firstOfNextMonth = new DateTime(curDate.Year, curDate.Month, 1);
                             firstOfNextMonth = firstOfNextMonth.AddMonths(1);
                             DateTime lastOfThisMonth = firstOfNextMonth.AddDays(-1);
+                            if (lastOfThisMonth > dtEndDate.Date)
+                            {
+                                continue;
+                            }
                             dtExecutionTime = LANRERIAConvert.ToDateTime(dtScheduleSingleTime);
                             timeSpnTiming = new TimeSpan(dtExecutionTime.Hour, dtExecutionTime.Minute, dtExecutionTime.Second);
                             dtExecutionTime = lastOfThisMonth + timeSpnTiming;
@@ -184,13 +188,13 @@ namespace ObmeNia
 
                         foreach (DateTime dtScheduleDate in lstSchedulingTime)
                         {
-                            if (dtScheduleDate < curDate || dtScheduleDate > curDate)
+                            if (dtScheduleDate.Date < curDate || dtScheduleDate.Date > curDate)
                             {
                                 continue;
                             }
                             schedulerInfo = new SchedulerActualReportPeriodDates();
                             timeSpnTiming = new TimeSpan(dtScheduleDate.Hour, dtScheduleDate.Minute, dtScheduleDate.Second);
-                            dtExecutionTime = dtScheduleDate + timeSpnTiming;
+                            dtExecutionTime = curDate + timeSpnTiming;
                             schedulerInfo.ActualExecutionTime = dtExecutionTime;
                             SetReportPeriod(schedulerInfo, reportPeriodType, lessDays, forNumDays, accountPeriodFrom, accountPeriodTo);
                             lstSchedulerInfo.Add(schedulerInfo);
