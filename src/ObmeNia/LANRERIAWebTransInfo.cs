@@ -149,7 +149,7 @@ namespace ObmeNia
 
         public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            LANRERIAServiceRetObject res = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
+            LANRERIAServiceRetObject res = new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
             if (LANRERIAValidateData.IsValidGUID(Item.id) == false)
             {
                 res = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Item Cannot Left Blank", LANRERIASubErrorCode.Item_Cannot_Left_Blank);
@@ -179,7 +179,7 @@ namespace ObmeNia
                 }
             }
 
-            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
+            return res;
         }
     }
 
