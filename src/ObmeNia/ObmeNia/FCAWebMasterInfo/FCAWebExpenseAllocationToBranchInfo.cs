@@ -86,7 +86,7 @@ namespace ObmeNia
                 total_branch_percent += dtItem.Percentage;
             }
 
-            if(total_branch_percent != 100)
+            if(Math.Round(total_branch_percent, 6) != 100)
             {
                 return new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Branchwise allocation should be 100% only");
             }
