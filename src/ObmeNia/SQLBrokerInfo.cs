@@ -916,6 +916,7 @@ namespace ObmeNia
             mStr += GetCrit(" And BranchID in ({0})", BranchIDs);
             mStr += GetCrit(" And TerritoryID in ({0})", AreaIDs);
 
+            mStr += GetCrit(" And ItemMainGroupID in ({0})", ItemMainGroupIDs);
             mStr += GetCrit(" And ItemGroupID in ({0})", ItemGroupIDs);
             mStr += GetCrit(" And ItemSubGroupID in ({0})", ItemSubGroupIDs);
             mStr += GetCrit(" And ItemID in ({0})", ItemIDs);
