@@ -118,7 +118,7 @@ namespace ObmeNia
         }
         public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
         {
-            LANRERIAServiceRetObject rVal = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Error");
+            LANRERIAServiceRetObject rVal = new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
             if (this.GSM == 0)
             {
                 rVal = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "GSM Cannot be zero", LANRERIASubErrorCode.GSM_Cannot_be_Zero);
@@ -135,7 +135,7 @@ namespace ObmeNia
             {
                 rVal = new LANRERIAServiceRetObject(LANRERIAServiceError.Error, "Yards Cannot be zero");
             }
-            return new LANRERIAServiceRetObject(LANRERIAServiceError.Success, "");
+            return rVal;
         }
     }
     [DataContract]
