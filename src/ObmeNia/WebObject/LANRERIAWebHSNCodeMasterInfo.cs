@@ -61,6 +61,7 @@ namespace ObmeNia
             if(this.CommonInfo == null) this.CommonInfo = new LANRERIAWebMasterCommonInfo();
             this.CommonInfo.SetDefaultValuesAndCleanData();
             if(this.TaxDetail == null) this.TaxDetail=new List<LANRERIAWebHSNCodeMasterDetail>();
+            foreach (LANRERIAWebHSNCodeMasterDetail detail in this.TaxDetail) detail.SetDefaultValuesAndCleanData();
             
         }
         public LANRERIAServiceRetObject IsValid(LANRERIAMenuMaster master_type)
