@@ -45,6 +45,7 @@ namespace ObmeNia
         public void SetDefaultValuesAndCleanData()
         {
             if (this.Party == null) this.Party = new IDName();
+            if (this.Godown == null) this.Godown = new IDName();
             if (this.Spreader == null) this.Spreader = new IDName();
             if (this.Style == null) this.Style = new IDName();
             if (this.CommonInfo == null) this.CommonInfo = new LANRERIAWebTransactionCommonInfo();
