@@ -157,8 +157,11 @@ namespace ObmeNia
             }
 
             // Read From Cache
-            if (m_dicImageResources.ContainsKey(strImageKey))
-                return m_dicImageResources[strImageKey];
+            lock (m_dicImageResources)
+            {
+                if (m_dicImageResources.ContainsKey(strImageKey))
+                    return m_dicImageResources[strImageKey];
+            }
 
             object obj = m_ResourceMgr.GetObject(strImageKey, m_CultureInfo);
             if (obj != null)
@@ -167,7 +170,8 @@ namespace ObmeNia
                    obj.GetType() == typeof(Bitmap))
                 {
                     // Write in Cache
-                    m_dicImageResources.Add(strImageKey, (Image)obj);
+                    lock (m_dicImageResources)
+                        m_dicImageResources[strImageKey] = (Image)obj;
                     return (Image)obj;
                 }
             }
@@ -177,8 +181,11 @@ namespace ObmeNia
         public static Icon GetIcon(String strImageKey)
         {
             //Read From Cache
-            if (m_dicIconResources.ContainsKey(strImageKey))
-                return (Icon)m_dicIconResources[strImageKey];
+            lock (m_dicIconResources)
+            {
+                if (m_dicIconResources.ContainsKey(strImageKey))
+                    return (Icon)m_dicIconResources[strImageKey];
+            }
 
             Object obj = m_ResourceMgr.GetObject(strImageKey, m_CultureInfo);
             if (obj != null)
@@ -186,7 +193,8 @@ namespace ObmeNia
                 if (obj.GetType() == typeof(Icon) || obj.GetType() == typeof(Bitmap))
                 {
                     Icon icon = obj as Icon ?? Icon.FromHandle(((Bitmap)obj).GetHicon());
-                    m_dicIconResources.Add(strImageKey, icon);
+                    lock (m_dicIconResources)
+                        m_dicIconResources[strImageKey] = icon;
                     return icon;
                 }
             }
