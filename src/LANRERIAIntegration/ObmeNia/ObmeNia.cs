@@ -136,12 +136,12 @@ namespace ObmeNia {
 
 
         public void SetDefaultValuesAndCleanData() {
-            location = new LANRERIAWebMobileTrackingDataLocation();
-            Party = new IDName();
-            SubParty = new IDName();
-            Project = new IDName();
-            Site = new IDName();
-            Emp = new IDName();
+            location = location ?? new LANRERIAWebMobileTrackingDataLocation();
+            Party = Party ?? new IDName();
+            SubParty = SubParty ?? new IDName();
+            Project = Project ?? new IDName();
+            Site = Site ?? new IDName();
+            Emp = Emp ?? new IDName();
         }
 
     }

@@ -45,11 +45,11 @@ namespace ObmeNia
         public void SetDefaultValuesAndCleanData()
         {
             //To avoid null reference exception at client EJ (Server & client class mapping issues)
-            Party = new IDName();
-            SubParty = new IDName();
-            Project = new IDName();
-            Site = new IDName();
-            Emp = new IDName();
+            Party = Party ?? new IDName();
+            SubParty = SubParty ?? new IDName();
+            Project = Project ?? new IDName();
+            Site = Site ?? new IDName();
+            Emp = Emp ?? new IDName();
         }
     }
 }
