@@ -107,6 +107,11 @@ namespace ObmeNia.Tests
             Assert.Equal(LANRERIAServiceError.Success, hsn.IsValid(LANRERIAMenuMaster.Mst_HSNCodeMaster).ReturnCode);
             Assert.Equal(LANRERIAMenuMaster.Mst_HSNCodeMaster, hsn.InputFor_GetMasterNumber().MasterType);
 
+            hsn.TaxDetail.Add(new LANRERIAWebHSNCodeMasterDetail { Taxcode = null });
+            hsn.SetDefaultValuesAndCleanData();
+            Assert.Equal(LANRERIASubErrorCode.Taxcode_Cannot_Left_Blank, hsn.IsValid(LANRERIAMenuMaster.Mst_HSNCodeMaster).ErrorCode);
+            hsn.TaxDetail.RemoveAt(1);
+
             hsn.CommonInfo.Name = "";
             Assert.Equal(LANRERIASubErrorCode.NameBlank, hsn.IsValid(LANRERIAMenuMaster.Mst_HSNCodeMaster).ErrorCode);
         }
@@ -127,11 +132,28 @@ namespace ObmeNia.Tests
             info.BranchDetail[1].Percentage = 40;
             Assert.Equal(LANRERIAServiceError.Success, info.IsValid(LANRERIAMenuMaster.None).ReturnCode);
 
+            info.BranchDetail[0].Percentage = 33.4;
+            info.BranchDetail[1].Percentage = 33.3;
+            info.BranchDetail.Add(new FCAWebExpenseAllocationToBranch_BranchDetail { BranchID = NewId(), Percentage = 33.3 });
+            Assert.Equal(LANRERIAServiceError.Success, info.IsValid(LANRERIAMenuMaster.None).ReturnCode);
+
             info.LedgerDetail[0].Adjust = 0;
             Assert.Equal("Please Enter Amount to Adjust", info.IsValid(LANRERIAMenuMaster.None).Message);
 
             info.LedgerIDs = "";
             Assert.Equal("Please select atleast one Ledger", info.IsValid(LANRERIAMenuMaster.None).Message);
+        }
+
+        [Fact]
+        public void TaskNeedsBothUsers()
+        {
+            var task = new LANRERIAWebTaskInfo { Subject = "Stock audit", Description = "Count the Surat godown", AssignedTo = null };
+            task.SetDefaultValuesAndCleanData();
+            Assert.Equal("Assigned To cannot be left blank", task.IsValid(LANRERIAMenuMaster.None).Message);
+            task.AssignedTo.id = NewId();
+            Assert.Equal("Assigned By cannot be left blank", task.IsValid(LANRERIAMenuMaster.None).Message);
+            task.AssignedBy.id = NewId();
+            Assert.Equal(LANRERIAServiceError.Success, task.IsValid(LANRERIAMenuMaster.None).ReturnCode);
         }
 
         [Fact]

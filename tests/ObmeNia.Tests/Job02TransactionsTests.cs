@@ -193,5 +193,20 @@ namespace ObmeNia.Tests
             pcba.SetDefaultValuesAndCleanData();
             Assert.Equal(new[] { "r1", "r2" }, pcba.InputFor_SaveInMultiDetail().lstDetail.ConvertAll(d => d.ID));
         }
+
+        [Fact]
+        public void InspectionRowsReportTheirOwnErrors()
+        {
+            var fabric = new LANRERIAWebFabricInspection();
+            fabric.Detail.Add(new LANRERIAWebFabricInspectionDetail { Width = 58, Weight = 12, Yards = 40 });
+            Assert.Equal(LANRERIASubErrorCode.GSM_Cannot_be_Zero, fabric.IsValid(LANRERIAMenuMaster.None).ErrorCode);
+            fabric.Detail[0].GSM = 180;
+            Assert.Equal(LANRERIAServiceError.Success, fabric.IsValid(LANRERIAMenuMaster.None).ReturnCode);
+
+            var accessories = new LANRERIAWebAccessoriesInspection();
+            accessories.Detail.Add(new LANRERIAWebAccessoriesInspectionDetail { Item = { id = Guid.NewGuid().ToString(), name = "Buttons" }, Style = { id = Guid.NewGuid().ToString() }, RecQty = 100 });
+            accessories.Detail[0].SizeDetail.Add(new LANRERIAWebAccessoriesInspectionDetailSizeInfo { InspectedQty = 120 });
+            Assert.Equal("Total Inspected Qty cannot be greater than Received Qty For Item Buttons", accessories.IsValid(LANRERIAMenuMaster.None).Message);
+        }
     }
 }

@@ -99,6 +99,11 @@ namespace ObmeNia.Tests
             goods.CalculateBillAmount(setup, LANRERIAMenuMaster.Et_SalesInvoice, InvoiceType.Goods, LANRERIASalePurchaseType.Sales, 0, LANRERIATaxMappingBasedOn.Document, 1, false, LANRERIARoundOffOption.None, LANRERIAYesNo.Yes, new DateTime(2026, 4, 1), true);
             Assert.Equal(0, goods.AdvanceAmount);
             Assert.Equal(500, goods.BillNetAmount);
+
+            var unclaimed = new LANRERIAWebBillingCharges { SaleValue = 1000, ClaimedPercentage = 0, AdvancePercentage = 10 };
+            Bill(unclaimed, setup, partial: LANRERIAYesNo.Yes);
+            Assert.Equal(0, unclaimed.AdvanceAmount);
+            Assert.Equal(1000, unclaimed.BillNetAmount);
         }
 
         [Fact]

@@ -44,6 +44,12 @@ namespace ObmeNia.Tests
             Assert.Equal(250, negative.CurAmount);
             Assert.Equal(250, negative.Amount);
             Assert.Equal(1, negative.ConversionRate);
+
+            var dollars = new FinPostingInfo();
+            dollars.SetFinGridAmount(-1, LANRERIADebitCreditMode.Dr, 100, 80, 8000);
+            dollars.SetFinGridAmount(0, LANRERIADebitCreditMode.Cr, 40, 82, 3280);
+            Assert.Equal(60, dollars.CurAmount);
+            Assert.Equal(4720, dollars.Amount);
         }
 
         [Fact]

@@ -41,6 +41,9 @@ namespace ObmeNia.Tests
             Assert.Equal("b1", parameters.GetParamValue(LANRERIADataReportParameterNameEnum.txtBranch));
             parameters.SetParamValue(LANRERIADataReportParameterNameEnum.dtTo, "2027-03-31");
             Assert.Equal("2027-03-31", parameters.GetParamValue(LANRERIADataReportParameterNameEnum.dtTo));
+            Assert.Equal(4, parameters.lstDataReportParameters.Count);
+            parameters.AddNewReportParameter(filter.GetParamInfo(LANRERIADataReportParameterNameEnum.dtFrom));
+            Assert.Equal("2026-04-01", parameters.GetParamValue(LANRERIADataReportParameterNameEnum.dtFrom));
             Assert.False(parameters.GetParamVisibility(LANRERIADataReportParameterNameEnum.dtTo));
             Assert.Equal(string.Empty, parameters.GetParamValue(LANRERIADataReportParameterNameEnum.txtItem));
         }
@@ -111,6 +114,7 @@ namespace ObmeNia.Tests
         {
             var filter = new LANRERIAWebTargetFilter { BranchIDs = "b1,b2", ItemIDs = "i'1", SalesmanIDs = " " };
             Assert.Equal(" And BranchID in ('b1','b2') And ItemID in ('i1')", filter.GetCrit(default(LANRERIATargetComponentPeriodicity)));
+            Assert.Equal(" And ItemMainGroupID in ('m1')", new LANRERIAWebTargetFilter { ItemMainGroupIDs = "m1" }.GetCrit(default(LANRERIATargetComponentPeriodicity)));
 
             string level1 = Guid.NewGuid().ToString();
             var detail = new LANRERIAWebTargetDetail();

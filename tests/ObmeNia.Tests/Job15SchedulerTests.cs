@@ -50,6 +50,7 @@ namespace ObmeNia.Tests
                 monthRuns.ConvertAll(r => r.ActualExecutionTime).ToArray());
             Assert.Equal(new DateTime(2026, 11, 7, 6, 0, 0), monthRuns[1].ReportPeriodFrom);
             Assert.Equal(new DateTime(2026, 11, 14, 6, 0, 0), monthRuns[1].ReportPeriodTo);
+            Assert.Equal(2, Run(monthly, new DateTime(2026, 11, 1), new DateTime(2026, 11, 20)).Count);
         }
 
         [Fact]
@@ -82,6 +83,7 @@ namespace ObmeNia.Tests
             Assert.Single(fixedDates);
             Assert.Equal(Day, fixedDates[0].ActualExecutionTime);
             Assert.Equal(new DateTime(2026, 10, 1), fixedDates[0].ReportPeriodFrom);
+            Assert.Equal(Day.AddHours(9), LANRERIASchedulerDetail.GetSchedulerDetail(Day, Day, LANRERIASchedulerFrequencyTypeEnum.FixedDates, LANRERIASchedulerReportPeriodType.QTD, at9, YearFrom, YearTo, Day, 0, 0, new List<int>(), new List<int>())[0].ActualExecutionTime);
             var may = new DateTime(2026, 5, 20);
             Assert.Equal(YearFrom, LANRERIASchedulerDetail.GetSchedulerDetail(may, may, LANRERIASchedulerFrequencyTypeEnum.FixedDates, LANRERIASchedulerReportPeriodType.QTD, new List<DateTime> { may }, YearFrom, YearTo, may, 0, 0, new List<int>(), new List<int>())[0].ReportPeriodFrom);
 

@@ -44,6 +44,8 @@ namespace ObmeNia.Tests
             Assert.Equal(0, saved.ReturnCode);
             JArray items = JArray.Parse(saved.JsonDataTable);
             Assert.Equal("Cotton kurta", (string)items[0]["name"]);
+            JArray both = JArray.Parse(client.SaveUpdate_Item(true, new AbIItemMaster { id = "I-2", name = "Saree 42\" Résumé silk" }).JsonDataTable);
+            Assert.Equal("Saree 42\" Résumé silk", (string)both[1]["name"]);
 
             var bill = new AbIInvoice { id = "PB-1", vdate = "2026-11-05 00:00:00", ref_no = "SI/0001" };
             Assert.Equal(0, client.SaveUpdate_PurchaseBill(true, bill, "C-2").ReturnCode);

@@ -53,8 +53,10 @@ namespace ObmeNia.Tests
             material.SetDefaultValuesAndCleanData();
             material.Item.SetValue("item-1", "Yarn");
             material.SetAttributeValue(2, new IDName("shade", "Shade B"));
+            material.ItemDetailCustomFields.ProcessRemark = "dyed";
 
             LANRERIAWebDocItemDetail full = material.GetFullClass();
+            Assert.Equal("dyed", full.ItemDetailCustomFields.ProcessRemark);
             Assert.Equal("7", full.ID);
             Assert.Equal("Yarn", full.Item.name);
             Assert.Equal(100, full.Amount);
