@@ -217,7 +217,7 @@ namespace ObmeNia
             {
                 strFilename = SaveDialog.FileName;
 
-                if (File.Exists(strFilename) && (File.GetAttributes(strFilename) & FileAttributes.Archive) == FileAttributes.Archive && (File.GetAttributes(strFilename) & (FileAttributes.ReadOnly | FileAttributes.Hidden | FileAttributes.System)) == 0)
+                if (File.Exists(strFilename) && (File.GetAttributes(strFilename) & (FileAttributes.Archive | FileAttributes.ReadOnly | FileAttributes.Hidden | FileAttributes.System)) == FileAttributes.Archive)
                 {
                     return strFilename;
                 }
