@@ -188,7 +188,7 @@ namespace ObmeNia
 
                         foreach (DateTime dtScheduleDate in lstSchedulingTime)
                         {
-                            if (dtScheduleDate.Date < curDate || dtScheduleDate.Date > curDate)
+                            if (dtScheduleDate.Date != curDate)
                             {
                                 continue;
                             }
