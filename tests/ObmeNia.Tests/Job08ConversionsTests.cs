@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Globalization;
@@ -14,6 +15,7 @@ namespace ObmeNia.Tests
         public void EachFamilyRoundTripsAUsersValues()
         {
             Assert.Equal(1250.75, LANRERIAConvert.ToDouble(LANRERIAConvert.ToString(1250.75)));
+            Assert.Equal(12.5, LANRERIAConvert.ToDouble(new DataColumn("Rate", typeof(double)) { DefaultValue = 12.5 }));
             Assert.Equal(42, LANRERIAConvert.ToInt32("42"));
             Assert.True(LANRERIAConvert.ToBoolean(LANRERIAConvert.ToString(true)));
             var id = Guid.NewGuid();

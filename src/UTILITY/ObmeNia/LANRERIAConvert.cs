@@ -500,7 +500,7 @@ namespace ObmeNia
         {
             try
             {
-                return Convert.ToDouble(dcInput.ToString());
+                return ToDouble(dcInput.DefaultValue);
             }
             catch (Exception ex)
             {
